@@ -1,0 +1,186 @@
+using System;
+using System.IO;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace DRAMETRO
+{
+    /// <summary>
+    /// A material with its definition values: diffuse, emissive and specular colours, ambient
+    /// intensity, shininess, ideal reflection and transparency. The column names come from the
+    /// Material and Materialdefinition tables.
+    /// </summary>
+    public class ARGEMAT : IDisposable
+    {
+        // Fields
+        private ValueType MID;
+        private ValueType MdefID;
+        private bool repeats;
+        private bool repeatt;
+        private string texture;
+        private double difr;
+        private double difg;
+        private double difb;
+        private double ambient;
+        private double shine;
+        private double emr;
+        private double emg;
+        private double emb;
+        private double ireflex;
+        private double specr;
+        private double specg;
+        private double specb;
+        private double trans;
+        private string Name;
+        private string CachePath;
+        private string DBPath;
+        private string Cbez;
+        private string CMID;
+        private string CMdefID;
+        private string Crepeats;
+        private string Crepeatt;
+        private string Ctexture;
+        private string Cdifr;
+        private string Cdifg;
+        private string Cdifb;
+        private string Cambient;
+        private string Cshine;
+        private string Cemr;
+        private string Cemg;
+        private string Cemb;
+        private string Cireflex;
+        private string Cspecr;
+        private string Cspecg;
+        private string Cspecb;
+        private string TMat;
+        private string TMatdef;
+        private string Ctrans;
+        private string MaterialClose;
+
+        // Methods
+        public ARGEMAT(ref DRAMETRO_DB DBMod)
+        {
+            this.MID = -1;
+            this.MdefID = -1;
+            this.repeats = false;
+            this.repeatt = false;
+            this.difr = 0.0;
+            this.difg = 0.0;
+            this.difb = 0.0;
+            this.ambient = 0.0;
+            this.shine = 0.0;
+            this.emr = 0.0;
+            this.emg = 0.0;
+            this.emb = 0.0;
+            this.ireflex = 0.0;
+            this.specr = 0.0;
+            this.specg = 0.0;
+            this.specb = 0.0;
+            this.trans = 0.0;
+            this.Name = "NO_NAME";
+            // Both paths start as "./", which ends in a separator, so a file name can be appended
+            // directly.
+            string str = "./";
+            this.CachePath = str;
+            this.DBPath = str;
+            str = "";
+            this.texture = str;
+            this.MaterialClose = str;
+            this.Cbez = DBMod.Material.BezeichnungColumn.ColumnName;
+            this.CMID = DBMod.Material.MaterialIDColumn.ColumnName;
+            this.CMdefID = DBMod.Material.MaterialDefIDColumn.ColumnName;
+            this.Crepeats = DBMod.Material.RepeatSColumn.ColumnName;
+            this.Crepeatt = DBMod.Material.RepeatTColumn.ColumnName;
+            this.Ctexture = DBMod.Material.TexturDateiColumn.ColumnName;
+            this.Cdifr = DBMod.Materialdefinition.DiffuseRColumn.ColumnName;
+            this.Cdifg = DBMod.Materialdefinition.DiffuseGColumn.ColumnName;
+            this.Cdifb = DBMod.Materialdefinition.DiffuseBColumn.ColumnName;
+            this.Cambient = DBMod.Materialdefinition.AmbientIntensityColumn.ColumnName;
+            this.Cshine = DBMod.Materialdefinition.ShininessColumn.ColumnName;
+            this.Cemr = DBMod.Materialdefinition.EmissiveRColumn.ColumnName;
+            this.Cemg = DBMod.Materialdefinition.EmissiveGColumn.ColumnName;
+            this.Cemb = DBMod.Materialdefinition.EmissiveBColumn.ColumnName;
+            this.Cireflex = DBMod.Materialdefinition.IdealeReflexionColumn.ColumnName;
+            this.Cspecr = DBMod.Materialdefinition.SpecularRColumn.ColumnName;
+            this.Cspecg = DBMod.Materialdefinition.SpecularGColumn.ColumnName;
+            this.Cspecb = DBMod.Materialdefinition.SpecularBColumn.ColumnName;
+            this.Ctrans = DBMod.Materialdefinition.TransparencyColumn.ColumnName;
+            this.TMat = DBMod.Material.TableName;
+            this.TMatdef = DBMod.Materialdefinition.TableName;
+        }
+
+        private void ReleaseResources()
+        {
+            return;
+        }
+
+        /// <summary>
+        /// Returns the pending closing text once and clears it. A second call returns an empty
+        /// string, so the close is not written twice.
+        /// </summary>
+        public string getMaterialClose()
+        {
+            string materialClose = this.MaterialClose;
+            this.MaterialClose = "";
+            return materialClose;
+        }
+
+        /// <summary>
+        /// A material counts as textured whenever the texture file name is not empty.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public bool isTexture()
+        {
+            int num;
+            if (!this.texture.Equals(""))
+            {
+                num = 1;
+            }
+            else
+            {
+                num = 0;
+            }
+            return num != 0;
+        }
+
+        /// <summary>
+        /// Spaces are replaced before "#" is dropped, so "Stahl blau #1" becomes "Stahl_blau_1" and
+        /// "a # b" becomes "a__b". "Größe" becomes "Groesse".
+        /// </summary>
+        private string RemoveSpecialChars(string str) => 
+            str.Replace(' ', '_').Replace("ä", "ae").Replace("Ä", "Ae").Replace("ö", "oe").Replace("Ö", "Oe").Replace("ü", "ue").Replace("Ü", "Ue").Replace("ß", "ss").Replace("#", "");
+
+        /// <summary>
+        /// Copies from the mat folder under DBPath only when the cached file is missing, so a
+        /// cached copy is never refreshed. A failed copy is ignored and leaves no cached file.
+        /// </summary>
+        private void CopyMaterial(string mat)
+        {
+            string cachedPath = this.CachePath + mat;
+            try
+            {
+                if (!File.Exists(cachedPath))
+                {
+                    File.Copy(this.DBPath + @"\mat\" + mat, cachedPath);
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                this.ReleaseResources();
+            }
+        }
+
+        public void Dispose()
+        {
+            this.Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}
