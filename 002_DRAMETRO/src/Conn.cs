@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Threading;
 using ComponentFactory.Krypton.Toolkit;
-using CADConn2012;
+using CADConn2006;
 
 
 /// <summary>
