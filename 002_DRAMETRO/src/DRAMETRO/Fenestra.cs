@@ -17,9 +17,7 @@ namespace DRAMETRO
 	using System.Runtime.InteropServices;
 	using System.Threading;
 	using System.Windows.Forms;
-	using CADConn2009;
-	using CADConn2010;
-	using CADConn2011;
+	using CADConn2006;
 	using ItemsDLL;
 	using ComponentFactory.Krypton.Toolkit;
 	using System.Globalization;
@@ -670,7 +668,7 @@ namespace DRAMETRO
 				Process.Start(obj.StartInfo);
 			}
 			uc.Close();
-			this.ThObject.ThEnd();
+			this.ThObject?.ThEnd();
 			D("Exiting");
 		}
 
