@@ -88,7 +88,7 @@ public class Conn : IDisposable {
 
             // Here the cache path is not taken from a caller. It is always a DBShort subfolder
             // under CommonApplicationData, created if missing.
-            string cacheG = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData) + "\\PRISATRO\\SoltaDor2" + "\\Cache\\";
+            string cacheG = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData) + "\\ExampleVendor\\SoltaDor2" + "\\Cache\\";
             this.CachePath = cacheG;
 
             string cacheL = cacheG + this.DBShort + "\\";

@@ -80,6 +80,26 @@ namespace DRAMETRO
             this.geometry.readGeo(ref dbcon, (int) row[this.CGID]);
         }
 
+        /// <summary>
+        /// Writes this geometry to Global.stw: its placement, then a Shape with the material's
+        /// appearance and the geometry (texture coordinates only for a textured material), and the
+        /// closes in reverse order.
+        /// </summary>
+        public void writeVRML()
+        {
+            Global.stw.WriteLine(this.trans.translate());
+            Global.stw.WriteLine(this.trans.rotateAll());
+            Global.stw.WriteLine(this.trans.scale());
+            Global.stw.WriteLine("Shape {");
+            Global.stw.WriteLine(this.material.getMaterial());
+            Global.stw.WriteLine(this.material.getMaterialClose());
+            this.geometry.writeVRML(this.material.isTexture());
+            Global.stw.WriteLine("} # end shape");
+            Global.stw.WriteLine(this.trans.getScaleClose());
+            Global.stw.WriteLine(this.trans.getRotateClose());
+            Global.stw.WriteLine(this.trans.getTranslateClose());
+        }
+
         public string getGGroup() => 
             this.GGroup;
 

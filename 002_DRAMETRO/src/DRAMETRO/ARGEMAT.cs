@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -112,6 +113,92 @@ namespace DRAMETRO
         private void ReleaseResources()
         {
             return;
+        }
+
+        /// <summary>
+        /// Loads the Material row mID and its Materialdefinition into the fields. The paths come
+        /// from dbcon, so CopyMaterial puts the texture into the cache beside the scene.
+        /// </summary>
+        public void read_val(ref DBConn dbcon, ValueType mID)
+        {
+            if (mID != null)
+            {
+                this.MID = mID;
+                this.CachePath = dbcon.getCachePath();
+                this.DBPath = dbcon.getDBPath();
+                // Both rows must be in bsMat and bsMatDef; a negative index from Find makes the
+                // row lookup throw.
+                DataRow row = dbcon.GetTable(this.TMat).Rows[dbcon.bsMat.Find(this.CMID, (object) mID)];
+                this.Name = row[this.Cbez].ToString();
+                this.MdefID = (int) row[this.CMdefID];
+                this.texture = row[this.Ctexture].ToString();
+                this.repeats = row[this.Crepeats].Equals(true);
+                this.repeatt = row[this.Crepeatt].Equals(true);
+                DataRow defRow = dbcon.GetTable(this.TMatdef).Rows[dbcon.bsMatDef.Find(this.CMdefID, (object) this.MdefID)];
+                this.difr = (double) defRow[this.Cdifr];
+                this.difg = (double) defRow[this.Cdifg];
+                this.difb = (double) defRow[this.Cdifb];
+                this.ambient = (double) defRow[this.Cambient];
+                this.shine = (double) defRow[this.Cshine];
+                this.emr = (double) defRow[this.Cemr];
+                this.emg = (double) defRow[this.Cemg];
+                this.emb = (double) defRow[this.Cemb];
+                this.ireflex = (double) defRow[this.Cireflex];
+                this.specr = (double) defRow[this.Cspecr];
+                this.specg = (double) defRow[this.Cspecg];
+                this.specb = (double) defRow[this.Cspecb];
+                this.trans = (double) defRow[this.Ctrans];
+            }
+        }
+
+        /// <summary>
+        /// The appearance of a Shape, in the format of WriteVRML.WriteMaterial but taken from the
+        /// fields: the texture (copied into the cache) with its repeat flags, then the material.
+        /// The appearance stays open; getMaterialClose returns its close once.
+        /// </summary>
+        public string getMaterial()
+        {
+            string str = "appearance DEF " + this.RemoveSpecialChars(this.Name) + " Appearance {";
+            if (this.isTexture())
+            {
+                str += "\ntexture ImageTexture {\nurl [\"" + this.texture + "\"]";
+                this.CopyMaterial(this.texture);
+                if (this.repeats)
+                {
+                    str += "\n repeatS TRUE";
+                }
+                else
+                {
+                    str += "\n repeatS FALSE";
+                }
+                if (this.repeatt)
+                {
+                    str += "\n repeatT TRUE";
+                }
+                else
+                {
+                    str += "\n repeatT FALSE";
+                }
+                str += "\n} #end texture";
+            }
+            str += "\n material Material {\n diffuseColor";
+            str += " " + this.difr.ToString().Replace(',', '.');
+            str += " " + this.difg.ToString().Replace(',', '.');
+            str += " " + this.difb.ToString().Replace(',', '.');
+            str += "\n emissiveColor";
+            str += " " + this.emr.ToString().Replace(',', '.');
+            str += " " + this.emg.ToString().Replace(',', '.');
+            str += " " + this.emb.ToString().Replace(',', '.');
+            str += "\n specularColor";
+            str += " " + this.specr.ToString().Replace(',', '.');
+            str += " " + this.specg.ToString().Replace(',', '.');
+            str += " " + this.specb.ToString().Replace(',', '.');
+            str += "\n ambientIntensity " + this.ambient.ToString().Replace(',', '.');
+            str += "\n shininess " + this.shine.ToString().Replace(',', '.');
+            str += "\n transparency " + this.trans.ToString().Replace(',', '.');
+            str += "\n } # end material";
+            this.MaterialClose = "} # end appearance";
+            return str;
         }
 
         /// <summary>

@@ -66,6 +66,15 @@ namespace DRAMETRO {
             Module1.At3d_Show();
         }
 
+        /// <summary>
+        /// Makes the camera angles the stored view (view type 3), which InvokeViewType applies and
+        /// Fenestra_FormClosing saves through GetRota. The viewer offers no call that reports its
+        /// camera, so the angles kept are the ones last set.
+        /// </summary>
+        public void SaveCamera() {
+            this.viewType = 3;
+        }
+
         public void SetSizeAndPosition(int x, int y, int width, int height) {
             if (this.At3DDLLloaded != 0) {
                 Module1.At3d_Position(x, y);
