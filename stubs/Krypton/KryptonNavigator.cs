@@ -104,7 +104,9 @@ namespace ComponentFactory.Krypton.Docking
             int index = 0;
             foreach (KryptonPage page in Pages.Items)
             {
-                TabPage tab = (TabPage)page.Parent;
+                TabPage tab = page.Parent as TabPage;
+                if (tab == null)
+                    continue; // the form is being disposed
                 if (page.Visible)
                 {
                     if (!TabPages.Contains(tab))

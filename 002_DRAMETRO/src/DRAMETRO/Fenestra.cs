@@ -543,7 +543,7 @@ namespace DRAMETRO
 				}
 			}
 			pbDB.ImageLocation = text;
-			pbDB.Load(text);
+			pbDB.Load(text.Replace('\\', '/'));
 			con.bsObj.Position = 0;
 			con.bsObj.Sort = this.DRAMETRO_DB.Objekt.ArtikelnummerColumn.ColumnName + " ASC";
 			con.bsObj.RemoveFilter();
