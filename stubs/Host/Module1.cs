@@ -83,7 +83,11 @@ public static class Module1
                 {
                     g.Clear(Color.White);
                 }
-                bmp.Save(file, ImageFormat.Bmp);
+                // through a file stream, so MONO_IOMAP maps a path with backslashes as File does
+                using (FileStream stream = File.Create(file))
+                {
+                    bmp.Save(stream, ImageFormat.Bmp);
+                }
             }
         }
         else
