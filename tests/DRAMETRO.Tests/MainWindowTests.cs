@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -173,9 +174,12 @@ namespace DRAMETRO.Tests
             using (Fenestra f = OpenAllTypes())
             {
                 Select(f, "Kippspiegel 600");
+                Ui.Get<KryptonTrackBar>(f, "kTBSize").Value = 800;
+                Ui.Call(f, "Vbsize_Click", null, EventArgs.Empty);
                 Ui.Call(f, "EXanARCHlineÜbergebenToolStripMenuItem_Click", null, EventArgs.Empty);
                 string threeDS = Path.ChangeExtension(CacheFile(f, 3), "3ds");
-                Assert.True(File.Exists(threeDS));
+                // the viewer stand-in writes the scene it read as the 3DS file: the size choice stays
+                Assert.Contains("#Size2: 800", File.ReadAllText(threeDS));
                 Assert.Equal("#MERGE #DELTA #olifolder SoltaDor.oli #allwindow \"" + threeDS + "\" 1100", File.ReadAllText(Path.Combine(temp, "ALItems.txt")).Trim());
                 for (int i = 0; i < 100 && !File.Exists(log); i++) Thread.Sleep(50);
                 Assert.EndsWith("ARCHline.ppr", File.ReadAllText(log).Trim());
@@ -198,10 +202,26 @@ namespace DRAMETRO.Tests
         }
 
         [Fact]
-        public void ClosingSavesTheSettingsAndTheNextStartRestoresFilterAndRow()
+        public void WithoutACatalogueTheStartAsksForOneAndCancelEndsIt()
+        {
+            Ui.Dismissed.Clear();
+            using (Fenestra f = Ui.OpenMainWindow(conf => Ui.Conf(conf, "s_ConnectionString", "")))
+            {
+                Assert.Single(Ui.Dismissed);
+                Assert.Empty(Grid(f).Rows);
+                Assert.Null(Ui.Get<ThClass>(f, "ThObject"));
+            }
+        }
+
+        [Fact]
+        public void ClosingSavesTheSettingsAndTheNextStartRestoresFilterRowAndLanguage()
         {
             using (Fenestra f = OpenAllTypes())
             {
+                ToolStripComboBox languages = Ui.Get<ToolStripComboBox>(f, "miLanguage");
+                Assert.Equal(new[] { "English", "German" }, languages.Items.Cast<object>().Select(l => l.ToString()));
+                languages.SelectedIndex = 1;
+                Ui.Pump();
                 Ui.Get<ToolStripComboBox>(f, "FilterBox").SelectedIndex = 2;
                 Ui.Get<ToolStripTextBox>(f, "FilterBox2").Text = "6";
                 Ui.Pump();
@@ -215,8 +235,11 @@ namespace DRAMETRO.Tests
                 Assert.Equal(2, Ui.Get<KryptonCheckedListBox>(f, "kclbObjectType").CheckedItems.Count);
                 Assert.Equal(new[] { "Kippspiegel 600", "Waschtischunterschrank 600" }, Names(f));
                 Assert.Equal(1, Grid(f).SelectedRows[0].Index);
+                Assert.Equal("&Datei", Ui.Get<ToolStripMenuItem>(f, "dateiToolStripMenuItem").Text);
                 f.Close();
             }
+            Thread.CurrentThread.CurrentUICulture = CultureInfo.InvariantCulture;
+            Ui.ResetSettings();
         }
     }
 }

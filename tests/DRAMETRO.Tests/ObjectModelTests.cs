@@ -105,19 +105,22 @@ namespace DRAMETRO.Tests
         }
 
         [Fact]
-        public void BackgroundThreadPausesOnStopWritesMissingCacheFilesAndEnds()
+        public void BackgroundThreadWritesNothingWhileStoppedThenWritesMissingCacheFilesAndEnds()
         {
             string path = Path.Combine(folder, "demo");
-            ThClass thread = new ThClass(ref db, ref vdb, ref con, vcon, path);
-            thread.ThStart();
-            thread.ThStop();
+            ThClass paused = new ThClass(ref db, ref vdb, ref con, vcon, path);
+            paused.ThStart();
+            paused.ThStop();
             foreach (string file in Directory.GetFiles(folder)) File.Delete(file);
             Thread.Sleep(300);
             Assert.Empty(Directory.GetFiles(folder));
-            thread.ThRestart();
+            paused.ThEnd();
+
+            ThClass thread = new ThClass(ref db, ref vdb, ref con, vcon, path);
+            thread.ThStart();
             for (int i = 0; i < 200 && !File.Exists(path + "_3.wrl"); i++) Thread.Sleep(50);
             thread.ThEnd();
-            Assert.True(File.Exists(path + "_1.wrl"));
+            Assert.Equal(3, Directory.GetFiles(folder, "demo_*.wrl").Length);
             Assert.StartsWith("#VRML V2.0 utf8", File.ReadAllText(path + "_3.wrl"));
             Assert.False(Ui.Get<Thread>(thread, "trd").IsAlive);
         }

@@ -498,6 +498,9 @@ namespace DRAMETRO
             }
         }
 
+        public int getID() => 
+            (int) this.OID;
+
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             if (disposing)

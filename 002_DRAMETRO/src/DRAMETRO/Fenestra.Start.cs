@@ -57,7 +57,7 @@ namespace DRAMETRO
 			lastPKList = conf.s_lastPKList;
 			//languages the program has resources for
 			miLanguage.Items.Add(new Languages("English", "English", "en"));
-			foreach(string dir in Directory.GetDirectories(Application.StartupPath))
+			foreach(string dir in Directory.GetDirectories(AppDomain.CurrentDomain.BaseDirectory))
 			{
 				if(File.Exists(Path.Combine(dir, "DRAMETRO.resources.dll")))
 				{
@@ -118,11 +118,12 @@ namespace DRAMETRO
 		#region Preview
 		/// <summary>
 		/// The one path from the selected row to the viewer and the exports: export hands the object on
-		/// by ExportTo, show loads the cache file into the viewer, readObject reads the row into ActObject,
-		/// rewrite writes the cache file even when it exists, autoThumb makes its preview image when
-		/// automatic thumbnails are on.
+		/// by ExportTo, show loads the cache file into the viewer, resetView starts the view anew (a
+		/// material or size change keeps it), rewrite writes the cache file even when it exists,
+		/// autoThumb makes its preview image when automatic thumbnails are on. ActObject is read
+		/// when it holds another object, so its variation choices stay for the same object.
 		/// </summary>
-		private void Preview_Show(bool export, bool show, bool readObject, bool rewrite, bool autoThumb)
+		private void Preview_Show(bool export, bool show, bool resetView, bool rewrite, bool autoThumb)
 		{
 			DataGridViewSelectedRowCollection selectedRows = kryptonDataGridView1.SelectedRows;
 			if(selectedRows.Count > 0)
@@ -136,7 +137,7 @@ namespace DRAMETRO
 				string objektID = row[DRAMETRO_DB.Objekt.ObjektIDColumn.ColumnName].ToString();
 				string path = CachePath + DBShort + "_" + objektID + ".wrl";
 				progressB.Value = 0;
-				if(readObject)
+				if(ActObject.getID() != (int)row[DRAMETRO_DB.Objekt.ObjektIDColumn.ColumnName])
 				{
 					ActObject.read_val(ref DRAMETRO_DB, ref con, ref vcon, (int)row[DRAMETRO_DB.Objekt.ObjektIDColumn.ColumnName], ref progressB, progressB.Maximum / 2);
 				}
@@ -148,7 +149,10 @@ namespace DRAMETRO
 				if(show)
 				{
 					prev.Read(path);
-					prev.StartView();
+					if(resetView)
+					{
+						prev.StartView();
+					}
 					if(autoThumb && miAutoCreateThumbs.Checked)
 					{
 						prev.ConvertToImage(pbPreview.Handle, pbPreview.Width, pbPreview.Height, path);
