@@ -118,6 +118,14 @@ namespace ComponentFactory.Krypton.Docking
                     TabPages.Remove(tab);
                 }
             }
+            // Mono's TabControl leaves the selected tab hidden after tabs were taken away or put
+            // back; selecting it again shows it.
+            int selected = SelectedIndex;
+            if (selected >= 0 && TabCount > 1)
+            {
+                SelectedIndex = selected == 0 ? 1 : 0;
+                SelectedIndex = selected;
+            }
         }
     }
 }

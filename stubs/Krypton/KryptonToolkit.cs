@@ -3,6 +3,7 @@
 // Values.Image go to the control's own Text and Image, everything else (checks, items, values,
 // events) is the control's own. Palette, style and theme members only keep their value: there is
 // no painting engine here to feed them to.
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -161,6 +162,12 @@ namespace ComponentFactory.Krypton.Toolkit
 
     public class KryptonDataGridView : DataGridView
     {
+        /// <summary>Mono fills the width anew only on a resize, not when a column is shown or hidden.</summary>
+        protected override void OnColumnStateChanged(DataGridViewColumnStateChangedEventArgs e)
+        {
+            base.OnColumnStateChanged(e);
+            OnResize(EventArgs.Empty);
+        }
     }
 
     public class KryptonCheckedListBox : CheckedListBox
