@@ -72,6 +72,11 @@ namespace DRAMETRO.Tests
                 Ui.Call(f, "btLastEntry_Click", null, EventArgs.Empty);
                 Ui.Pump();
                 Assert.Equal("US-600", Ui.Get<TextBox>(f, "tbartnr").Text);
+                // opening a catalogue again (File, Open database) binds the grid anew
+                Ui.Call(f, "Fenestra_Reload");
+                Ui.Call(f, "btLastEntry_Click", null, EventArgs.Empty);
+                Ui.Pump();
+                Assert.Equal("Waschtischunterschrank 600", Ui.Get<TextBox>(f, "tbname").Text);
                 f.Close();
             }
         }

@@ -102,11 +102,6 @@ namespace DRAMETRO
 			}
 			Fenestra_Reload();
 			AdjustLicThingies();
-			if(kryptonDataGridView1.Columns.Contains(DRAMETRO_DB.Objekt.ObjektIDColumn.ColumnName))
-			{
-				kdgvCollLoad();
-			}
-			kryptonDataGridView1.SelectionChanged += new EventHandler(kryptonDataGridView1_SelectionChanged);
 			setInitFilter();
 			WriteCacheSize();
 			sp.Close();

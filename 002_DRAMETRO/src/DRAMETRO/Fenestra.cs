@@ -548,7 +548,11 @@ namespace DRAMETRO
 			con.bsObj.Sort = this.DRAMETRO_DB.Objekt.ArtikelnummerColumn.ColumnName + " ASC";
 			con.bsObj.RemoveFilter();
 			FillObjectTypes();
+			//the new binding source brings new columns: name them before the selection handler reads them
+			kryptonDataGridView1.SelectionChanged -= new EventHandler(kryptonDataGridView1_SelectionChanged);
 			kryptonDataGridView1.DataSource = con.bsObj;
+			kdgvCollLoad();
+			kryptonDataGridView1.SelectionChanged += new EventHandler(kryptonDataGridView1_SelectionChanged);
 			text3 = this.DRAMETRO_DB.Objekt.BezeichnungColumn.ColumnName;
 			text4 = this.DRAMETRO_DB.Objekt.ArtikelnummerColumn.ColumnName;
 			con.SetVisibleDCColumns(this.kryptonDataGridView1, new string[]
