@@ -188,6 +188,8 @@ namespace DRAMETRO.Tests
                 Assert.Equal("#MERGE #DELTA #olifolder SoltaDor.oli #allwindow \"" + threeDS + "\" 1100", File.ReadAllText(Path.Combine(temp, "ALItems.txt")).Trim());
                 for (int i = 0; i < 100 && !File.Exists(log); i++) Thread.Sleep(50);
                 Assert.EndsWith("ARCHline.ppr", File.ReadAllText(log).Trim());
+                using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\CadLine\\ARCHline.XP2012\\Interface"))
+                    Assert.Equal("1000", key.GetValue("General3DImporter_Scale"));
                 f.Close();
             }
         }
@@ -219,13 +221,14 @@ namespace DRAMETRO.Tests
         }
 
         [Fact]
-        public void ClosingSavesTheSettingsAndTheNextStartRestoresFilterRowAndLanguage()
+        public void ClosingSavesTheSettingsAndTheNextStartRestoresFilterRowLanguageAndTheme()
         {
             using (Fenestra f = OpenAllTypes())
             {
                 ToolStripComboBox languages = Ui.Get<ToolStripComboBox>(f, "miLanguage");
                 Assert.Equal(new[] { "English", "German" }, languages.Items.Cast<object>().Select(l => l.ToString()));
                 languages.SelectedIndex = 1;
+                Ui.Call(f, "me_visStyleBlue_CheckedChanged", null, EventArgs.Empty);
                 Ui.Pump();
                 Ui.Get<ToolStripComboBox>(f, "FilterBox").SelectedIndex = 2;
                 Ui.Get<ToolStripTextBox>(f, "FilterBox2").Text = "6";
@@ -241,6 +244,8 @@ namespace DRAMETRO.Tests
                 Assert.Equal(new[] { "Kippspiegel 600", "Waschtischunterschrank 600" }, Names(f));
                 Assert.Equal(1, Grid(f).SelectedRows[0].Index);
                 Assert.Equal("&Datei", Ui.Get<ToolStripMenuItem>(f, "dateiToolStripMenuItem").Text);
+                Assert.True(Ui.Get<ToolStripMenuItem>(f, "visStyleBlue").Checked);
+                Assert.False(Ui.Get<ToolStripMenuItem>(f, "visStyleSystem").Checked);
                 f.Close();
             }
             Thread.CurrentThread.CurrentUICulture = CultureInfo.InvariantCulture;
