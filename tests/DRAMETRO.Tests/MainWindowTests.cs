@@ -74,6 +74,7 @@ namespace DRAMETRO.Tests
                 Assert.Equal("US-600", Ui.Get<TextBox>(f, "tbartnr").Text);
                 // opening a catalogue again (File, Open database) binds the grid anew
                 Ui.Call(f, "Fenestra_Reload");
+                Assert.Equal("Database: DEMO", Ui.Get<ToolStripStatusLabel>(f, "ssLabelDB").Text);
                 Ui.Call(f, "btLastEntry_Click", null, EventArgs.Empty);
                 Ui.Pump();
                 Assert.Equal("Waschtischunterschrank 600", Ui.Get<TextBox>(f, "tbname").Text);

@@ -517,7 +517,7 @@ namespace DRAMETRO
 			{
 				if((ssLabelDB.Text.Substring(num - 1, 1) != ":"))
 				{
-					ssLabelDB.Text = ssLabelDB.Text.Substring(0, num - 2) + this.DBShort.ToUpper();
+					ssLabelDB.Text = ssLabelDB.Text.Substring(0, ssLabelDB.Text.IndexOf(':') + 2) + this.DBShort.ToUpper();
 				} else
 				{
 					ssLabelDB.Text = ssLabelDB.Text + " " + this.DBShort.ToUpper();
