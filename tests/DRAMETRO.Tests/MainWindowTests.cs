@@ -78,6 +78,15 @@ namespace DRAMETRO.Tests
                 Ui.Call(f, "btLastEntry_Click", null, EventArgs.Empty);
                 Ui.Pump();
                 Assert.Equal("Waschtischunterschrank 600", Ui.Get<TextBox>(f, "tbname").Text);
+
+                // a catalogue without a logo opens too
+                string plain = Path.Combine(Path.GetTempPath(), "drametro-plain");
+                Directory.CreateDirectory(plain);
+                File.Copy(Ui.DemoFolder + "/demo_geo.mdb", plain + "/plain_geo.mdb", true);
+                File.Copy(Ui.DemoFolder + "/demo_var.mdb", plain + "/plain_var.mdb", true);
+                Ui.Conf(Ui.Get<object>(f, "conf"), "s_ConnectionString", Ui.DemoConnection.Replace(Ui.DemoFolder + "/demo", plain + "/plain"));
+                Ui.Call(f, "Fenestra_Reload");
+                Assert.Equal("Database: PLAIN", Ui.Get<ToolStripStatusLabel>(f, "ssLabelDB").Text);
                 f.Close();
             }
         }

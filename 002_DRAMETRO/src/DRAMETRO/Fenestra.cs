@@ -544,7 +544,10 @@ namespace DRAMETRO
 			}
 			pbDB.ImageLocation = text;
 			//forward slashes: Mono's image loader maps no backslashes
-			pbDB.Load(text.Replace('\\', '/'));
+			if(text != null)
+			{
+				pbDB.Load(text.Replace('\\', '/'));
+			}
 			con.bsObj.Position = 0;
 			con.bsObj.Sort = this.DRAMETRO_DB.Objekt.ArtikelnummerColumn.ColumnName + " ASC";
 			con.bsObj.RemoveFilter();
