@@ -174,6 +174,18 @@ namespace DRAMETRO.Tests
                 Assert.Equal(new object[] { "Anthrazit" }, goal.Items.Cast<object>());
                 Assert.Equal(700, track.Value);
                 Assert.Equal("700", Ui.Get<TextBox>(f, "tbSize").Text);
+
+                // the add and remove buttons move the chosen material between the lists
+                start.SelectedIndex = start.Items.IndexOf("Sand");
+                Ui.Call(f, "VbAddList_Click", null, EventArgs.Empty);
+                Assert.Equal(new object[] { "Sand" }, goal.Items.Cast<object>());
+                Assert.Contains("#Mat2: Sand", File.ReadAllText(CacheFile(f, 1)));
+                goal.SelectedIndex = 0;
+                Ui.Call(f, "VbRemoveList_Click", null, EventArgs.Empty);
+                Assert.Empty(goal.Items);
+                Assert.DoesNotContain("#Mat1", File.ReadAllText(CacheFile(f, 1)));
+                start.SelectedIndex = start.Items.IndexOf("Sand");
+                Assert.Equal(new object[] { "Sand" }, goal.Items.Cast<object>());
                 f.Close();
             }
         }

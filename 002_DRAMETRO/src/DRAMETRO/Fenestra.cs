@@ -3435,6 +3435,7 @@ namespace DRAMETRO
 
                 GGrouplist.Add(mvar);
                 lbMVarGoal.Items.Add(lbMVarStart.Items[curValue]);
+                lbMVarStartChange = true;
                 lbMVarStart.Items.RemoveAt(curValue);
                 curValue--;
 
@@ -3444,6 +3445,7 @@ namespace DRAMETRO
                 }
 
                 lbMVarStart.SelectedIndex = curValue;
+                lbMVarStartChange = false;
 
                 ActObject.set_mvar(mvar, str, true);
 
@@ -3472,6 +3474,7 @@ namespace DRAMETRO
 
                 lbMVarStart.Items.Add(lbMVarGoal.Items[num]);
                 lbMVarGoal.Items.RemoveAt(num);
+                GGrouplist.RemoveAt(num);
                 num -= 1;
 
                 if (num < -1)
