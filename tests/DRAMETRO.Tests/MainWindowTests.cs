@@ -186,6 +186,14 @@ namespace DRAMETRO.Tests
                 Assert.DoesNotContain("#Mat1", File.ReadAllText(CacheFile(f, 1)));
                 start.SelectedIndex = start.Items.IndexOf("Sand");
                 Assert.Equal(new object[] { "Sand" }, goal.Items.Cast<object>());
+
+                // further size lines before the material are read past
+                string vrml = File.ReadAllText(CacheFile(f, 1));
+                File.WriteAllText(CacheFile(f, 1), "#VRML V2.0 utf8\n#Variations: 2\n#Size1: BR\n#Size2: 650\n#Size3: 0\n#Size4: 0\n#Mat1: Front\n#Mat2: Anthrazit\n" + vrml.Substring(vrml.IndexOf("#EndVar")));
+                Select(f, "Offenes Regal 800");
+                Select(f, "Waschtischunterschrank 600");
+                Assert.Equal(650, track.Value);
+                Assert.Equal(new object[] { "Anthrazit" }, goal.Items.Cast<object>());
                 f.Close();
             }
         }

@@ -1111,6 +1111,7 @@ namespace DRAMETRO
 														text4 = str.Replace("#Size2: ", "");
 														ActObject.adopt_svar(int.Parse(text4), strA);
 														num2 = kTBSize.Value;
+														str = streamReader.ReadLine();
 														if(str.StartsWith("#Size3: "))
 														{
 															text3 = str.Replace("#Size3: ", "");
@@ -1130,6 +1131,7 @@ namespace DRAMETRO
 															kTBSize.Value = num2;
 														}
 														tbSize.Text = text4;
+														continue;
 													}
 												}else if(str.StartsWith("#Mat1: ") && Global.useMV)
 												{
