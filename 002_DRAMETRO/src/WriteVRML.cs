@@ -42,11 +42,6 @@ public class WriteVRML
 
                 }
             }
-            // A result of exactly "1" is emitted as "-1"; other values, including "-1", pass
-            // through unchanged.
-            if (erg == "1")
-                erg = "-1";
-
             return (erg);
         }
 

@@ -61,6 +61,13 @@ namespace DRAMETRO.Tests
             Assert.Contains("translation 0.002 0.002 0.45", text);
             Assert.Contains("#PointGroup\nTransform {\ntranslation 0.548 0.25 0.019", text);
             Assert.True(File.Exists(con.getCachePath() + "eiche.jpg"));
+
+            // a handle point below the origin, and a part moved by exactly 1
+            con.GetTable("Punkt").Select("PunktID=2")[0]["KoordinateY"] = -0.06;
+            con.GetTable("BaugruppeHatBaugruppe").Select("BaugruppeIDChild=2")[0]["TranslationZ"] = 1.0;
+            text = Write(Read(1));
+            Assert.Contains("#PointGroup\nTransform {\ntranslation -0.01 0.06 ", text);
+            Assert.Contains("translation 0.002 0.002 1\n", text);
         }
 
         [Fact]

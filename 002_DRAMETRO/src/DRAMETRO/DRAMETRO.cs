@@ -142,20 +142,20 @@ namespace DRAMETRO
           double sum = System.Math.Abs(cordY) + System.Math.Abs(cordX);
           if (System.Math.Abs(cordZ) + sum != 0)
           {
-            double dummy2 = cordZ;
+            double dummy2 = -cordZ;
             // Convert.ToString uses the current culture, so a comma decimal separator becomes a
             // dot. For example, 1,5 becomes 1.5.
             String cordZ1 = Convert.ToString(dummy2).Replace(',', '.');
-            double dummy1 = cordY;
+            double dummy1 = -cordY;
             String cordY1 = Convert.ToString(dummy1).Replace(',', '.'); ;
-            double dummy = cordX;
+            double dummy = -cordX;
             String cordX1 = Convert.ToString(dummy).Replace(',', '.');
 
-            String v4 = " -";
+            String v4 = " ";
 
-            // The " -" separator puts a minus before each coordinate. For example, (1.5, 2, 0)
-            // gives "translation -1.5 -2 -0".
-            t1 = "#PointGroup\nTransform {\ntranslation -" + cordX1 + v4 + cordY1 + v4 + cordZ1 + "\nchildren[";
+            // Each coordinate is negated. For example, (1.5, -2, 0.5) gives
+            // "translation -1.5 2 -0.5".
+            t1 = "#PointGroup\nTransform {\ntranslation " + cordX1 + v4 + cordY1 + v4 + cordZ1 + "\nchildren[";
             
           }
           Global.stw.WriteLine(t1);

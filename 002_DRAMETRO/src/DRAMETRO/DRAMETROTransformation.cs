@@ -84,11 +84,6 @@ namespace DRAMETRO
                         }
                     }
                 }
-                //Spezielle korrektur fuer Vectoren mit der Augmentierung 1
-                if (txrnd == "1")
-                {
-                    txrnd = "-1";
-                }
                 return double.Parse(txrnd);
             }
 
