@@ -79,6 +79,14 @@ namespace DRAMETRO.Tests
                 server.Stop();
                 dialog.btCheck_Click(null, EventArgs.Empty);
                 Assert.Contains("refused", status.Text, StringComparison.OrdinalIgnoreCase);
+
+                // closing hides the dialog, but the program's exit goes through
+                FormClosingEventArgs close = new FormClosingEventArgs(CloseReason.UserClosing, false);
+                FormClosingEventArgs exit = new FormClosingEventArgs(CloseReason.ApplicationExitCall, false);
+                Ui.Call(dialog, "UpdateCheck_FormClosing", null, close);
+                Ui.Call(dialog, "UpdateCheck_FormClosing", null, exit);
+                Assert.True(close.Cancel);
+                Assert.False(exit.Cancel);
             }
         }
     }

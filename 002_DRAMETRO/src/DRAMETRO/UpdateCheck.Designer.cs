@@ -460,7 +460,7 @@ namespace DRAMETRO
 
 		private void UpdateCheck_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			e.Cancel = true;
+			e.Cancel = e.CloseReason == CloseReason.UserClosing;
 			base.Hide();
 		}
 
