@@ -123,7 +123,8 @@ namespace DRAMETRO.Tests
             Assert.Empty(Directory.GetFiles(folder));
             paused.ThEnd();
 
-            ThClass thread = new ThClass(ref db, ref vdb, ref con, vcon, path);
+            // an ended thread starts again
+            ThClass thread = paused;
             thread.ThStart();
             for (int i = 0; i < 200 && !File.Exists(path + "_3.wrl"); i++) Thread.Sleep(50);
             thread.ThEnd();

@@ -136,12 +136,18 @@ namespace DRAMETRO
         public void ThStart()
         {
             // This runs only while endThread is set. The pause and stop flags are cleared first so
-            // the worker does not begin paused or stopped.
+            // the worker does not begin paused or stopped. A thread that has already run is
+            // replaced by a new one.
             if (endThread)
             {
                 dozeThread = false;
                 stopThread = false;
                 endThread = false;
+                if (trd.ThreadState != ThreadState.Unstarted)
+                {
+                    trd = new Thread(new ThreadStart(ThGeoThread));
+                    trd.IsBackground = true;
+                }
                 trd.Start();
             }
         }
