@@ -70,7 +70,7 @@ public class Conn : IDisposable {
     }
 
     private void CloseConnection() {
-        this.Connection.Close();
+        this.Connection?.Close();
     }
 
     public bool ChangeConnection(string ConnectionString) {

@@ -40,7 +40,9 @@ public class ImageCreator : IDisposable
         {
             IntPtr backgroundPtr = Marshal.StringToHGlobalAnsi(backgroundPath);
             Module1.At3d_Write((sbyte) 18, checked((sbyte*) backgroundPtr.ToPointer()), writeScale);
-            pbPreview.BackgroundImage = Image.FromFile(backgroundPath);
+            Marshal.FreeHGlobal(backgroundPtr);
+            using (Image background = Image.FromFile(backgroundPath))
+                pbPreview.BackgroundImage = new Bitmap(background);
             Module1.At3d_Hide();
             Module1.At3d_Clear();
             // These viewer flags are saved before the thumbnail settings and written back
@@ -53,6 +55,7 @@ public class ImageCreator : IDisposable
             Module1.At3d_Size(thumbWidth, thumbHeight);
             IntPtr vrmlPtr = Marshal.StringToHGlobalAnsi(VRMLPath);
             Module1.At3d_Read((sbyte) 18, checked((sbyte*) vrmlPtr.ToPointer()), 1.0);
+            Marshal.FreeHGlobal(vrmlPtr);
             Module1.At3d_RotateCamera(1, rotX, rotY, rotZ);
             Module1.At3d_ZoomIn();
             Module1.At3d_ZoomIn();
@@ -64,6 +67,7 @@ public class ImageCreator : IDisposable
             Module1.At3d_Show();
             IntPtr bmpPtr = Marshal.StringToHGlobalAnsi(bmpPath);
             Module1.At3d_Write((sbyte) 18, checked((sbyte*) bmpPtr.ToPointer()), writeScale);
+            Marshal.FreeHGlobal(bmpPtr);
             Module1.At3d_Clear();
             Module1.At3d_WriteFlag(0x4e, savedFlag78);
             Module1.At3d_WriteFlag(0x52, savedFlag82);
@@ -72,6 +76,7 @@ public class ImageCreator : IDisposable
             Module1.At3d_Size(pbPreview.Width, pbPreview.Height);
             IntPtr mainPtr = Marshal.StringToHGlobalAnsi(this.MainObject);
             Module1.At3d_Read((sbyte) 18, checked((sbyte*) mainPtr.ToPointer()), 1.0);
+            Marshal.FreeHGlobal(mainPtr);
         }
     }
 

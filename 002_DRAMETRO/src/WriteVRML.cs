@@ -62,14 +62,12 @@ public class WriteVRML
             // name, resolved relative to the cache folder.
             CopyMaterial(mat["TexturDatei"].ToString());
 
-            // A DataRow field that holds DBNull is not null, so this test never sees the field as
-            // null and repeatS is always TRUE.
-            if (!(mat["RepeatS"] == null))
+            if (mat["RepeatS"].Equals(true))
                 erg_mat += "\n repeatS TRUE";
             else
                 erg_mat += "\n repeatS FALSE";
 
-            if (!(mat["RepeatT"] == null))
+            if (mat["RepeatT"].Equals(true))
                 erg_mat += "\n repeatT TRUE";
             else
                 erg_mat += "\n repeatT FALSE";

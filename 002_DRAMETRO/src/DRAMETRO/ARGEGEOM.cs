@@ -64,6 +64,7 @@ namespace DRAMETRO
                     rowIndex = dbcon.bsGeo.Find(this.CGID, (object) this.GID);
                     if (rowIndex < 0)
                     {
+                        this.WRL = "";
                         return;
                     }
                 }

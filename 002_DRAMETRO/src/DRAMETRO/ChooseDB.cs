@@ -208,7 +208,8 @@ namespace DRAMETRO
                 // dropping it.
                 try
                 {
-                    list1.Images.Add(str1, Image.FromFile(text4));
+                    using (Image logo = Image.FromFile(text4))
+                        list1.Images.Add(str1, new Bitmap(logo));
                 }
                 catch (Exception )
                 {
@@ -237,6 +238,8 @@ namespace DRAMETRO
                 str1 = this.lvDB.SelectedItems[0].ImageKey;
                 RegistryKey key2 = baseKey1.OpenSubKey(str1);
                 this.DB = key2.GetValue("Pfad").ToString() + @"\" + str1 + "_geo.mdb";
+                key2.Close();
+                baseKey1.Close();
                 base.Close();
             }
         }

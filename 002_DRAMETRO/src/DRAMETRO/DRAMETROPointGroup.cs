@@ -82,7 +82,7 @@ namespace DRAMETRO
         {
             int lastPoint = (this.pnts.Count - 1);
             int count = 0;
-            int handle = default;
+            int handle = -1;
             while (count <= lastPoint)
             {
                 handle = ((DRAMETROPoint) this.pnts[count]).isHand();

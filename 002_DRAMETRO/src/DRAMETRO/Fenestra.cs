@@ -2380,7 +2380,6 @@ namespace DRAMETRO
 			this.miLanguage.Name = "miLanguage";
 			resources.ApplyResources(this.miLanguage, "miLanguage");
 			this.miLanguage.SelectedIndexChanged += new System.EventHandler(this.me_btmiLanguage_TextChanged);
-			this.miLanguage.TextChanged += new System.EventHandler(this.me_btmiLanguage_TextChanged);
 			// 
 			// ThemeToolStripMenuItem
 			// 
@@ -3077,6 +3076,7 @@ namespace DRAMETRO
 
 		private void EXexportierenToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			this.ExportTo = Fenestra.ExportType.FileExport;
 			this.btExport.Text = this.exportierenToolStripMenuItem.Text;
 			this.btExport.Image = this.exportierenToolStripMenuItem.Image;
 			this.Export();

@@ -138,6 +138,7 @@ namespace DRAMETRO {
         public unsafe void Read(string vrml) {
             System.IntPtr ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(vrml);
             Module1.At3d_Read(18, ((sbyte*)(ptr.ToPointer())), 1);
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(ptr);
             Module1.At3d_VertNormAllCalculate();
             Module1.At3d_Show();
             return;
@@ -159,10 +160,12 @@ namespace DRAMETRO {
 
                 System.IntPtr ptr2 = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(vrml);
                 Module1.At3d_Read(18, ((sbyte*)(ptr2.ToPointer())), 1);
+                System.Runtime.InteropServices.Marshal.FreeHGlobal(ptr2);
                 Module1.At3d_WriteFlag(93, 0);
                 Module1.At3d_MergeObjects(157);
                 ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(threeds);
                 Module1.At3d_Write(8, ((sbyte*)(ptr.ToPointer())), 1);
+                System.Runtime.InteropServices.Marshal.FreeHGlobal(ptr);
             }
             return;
         }
@@ -185,6 +188,7 @@ namespace DRAMETRO {
 
                 System.IntPtr ptr2 = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(vrml);
                 Module1.At3d_Read(18, ((sbyte*)(ptr2.ToPointer())), 1);
+                System.Runtime.InteropServices.Marshal.FreeHGlobal(ptr2);
                 // Each change here is undone after writing: the opposite rotation and four ZoomOut
                 // calls match this rotation and four ZoomIn calls. Keep them paired, or the shared
                 // view stays turned and zoomed.
@@ -197,6 +201,7 @@ namespace DRAMETRO {
                 Module1.At3d_MergeObjects(157);
                 ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(path);
                 Module1.At3d_Write(18, ((sbyte*)(ptr.ToPointer())), 1000);
+                System.Runtime.InteropServices.Marshal.FreeHGlobal(ptr);
                 Module1.At3d_RotateCamera(1, -45, -45, 45);
                 Module1.At3d_ZoomOut();
                 Module1.At3d_ZoomOut();

@@ -353,7 +353,7 @@ namespace DRAMETRO
 				url += "u=NoActivation";
 				url += "&l=" + version.ToString();
 				url += "&r=" + version2.ToString();
-				url += "&d=" + this.loadedDB;
+				url += "&d=" + System.Uri.EscapeDataString(this.loadedDB);
 				System.Net.WebRequest webRequest2 = System.Net.WebRequest.Create(url);
 				webRequest2.Credentials = System.Net.CredentialCache.DefaultCredentials;
 				webRequest2.GetResponse().Close();
@@ -404,7 +404,8 @@ namespace DRAMETRO
 		private void OnDLProgressChanged(object sender, System.Net.DownloadProgressChangedEventArgs e)
 		{
 			double num = e.BytesReceived * 100.0;
-			this.pbDownload.Value = (int)System.Math.Round(num / e.TotalBytesToReceive);
+			if (e.TotalBytesToReceive > 0)
+				this.pbDownload.Value = (int)System.Math.Round(num / e.TotalBytesToReceive);
 			double num2 = e.BytesReceived * 0.0009765625 * 0.0009765625;
 			double num3 = e.TotalBytesToReceive * 0.0009765625 * 0.0009765625;
 			this.lProgress.Text = string.Format("{0:N}MB / {1:N}MB", num2, num3);
