@@ -3470,7 +3470,7 @@ namespace DRAMETRO
             if (num >= 0)
             {
                 string remove;
-                string MVar = cbMVar.Text;
+                string MVar = GGrouplist[num];
 
                 remove = lbMVarGoal.Items[num].ToString();
 
