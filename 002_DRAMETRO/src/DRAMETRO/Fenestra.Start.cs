@@ -16,7 +16,7 @@ namespace DRAMETRO
 		#region Start
 		private void Fenestra_Load(object sender, EventArgs e)
 		{
-			D("Loading");
+			DebugLog("Loading");
 			ARM = new ResourceManager("DRAMETRO.Resource1", Assembly.GetExecutingAssembly());
 			ACI = Thread.CurrentThread.CurrentUICulture;
 			Version version = Assembly.GetExecutingAssembly().GetName().Version;
@@ -106,7 +106,7 @@ namespace DRAMETRO
 			WriteCacheSize();
 			sp.Close();
 			Global.starting = false;
-			D("Started");
+			DebugLog("Started");
 		}
 		#endregion
 

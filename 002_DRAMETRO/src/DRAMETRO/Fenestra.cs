@@ -298,7 +298,7 @@ namespace DRAMETRO
 							MessageBox.Show((ex.InnerException ?? ex).Message);
 						}
 					}
-					D("Starting UP");
+					DebugLog("Starting UP");
 					sp = new Splash();
 					sp.Show();
 					Fenestra_Config();
@@ -315,7 +315,7 @@ namespace DRAMETRO
 		}
 		
 		//clean Up
-		private void jj()
+		private void DisposeComponents()
 		{
 			IContainer obj = this.components;
 			if (obj != null)
@@ -331,7 +331,7 @@ namespace DRAMETRO
 			{
 				try
 				{
-					jj();
+					DisposeComponents();
 				}
 				finally
 				{
@@ -368,7 +368,7 @@ namespace DRAMETRO
 			return false;
 		}
 
-		private void D(string Message)
+		private void DebugLog(string Message)
 		{
 			DateTime now;
 			if (debug)
@@ -488,12 +488,12 @@ namespace DRAMETRO
 				string s = conf.s_ConnectionString.Replace("_Geo.mdb", "_Var.mdb");
 				s = s.Replace("_geo.mdb", "_var.mdb");
 				vcon.ChangeConnection(s);
-				D("ConnectionString: " + con.getConnectionString());
+				DebugLog("ConnectionString: " + con.getConnectionString());
 			}
 			if(conf.s_DBType.Equals("Excel"))
 			{
 				myDbType = DbType.Excel;
-				D("ConnectionString: " + conf.s_ConnectionString);
+				DebugLog("ConnectionString: " + conf.s_ConnectionString);
 			}
 			con.InitBinding(this.components);
 			vcon.InitBinding(this.components);
@@ -677,7 +677,7 @@ namespace DRAMETRO
 			}
 			uc.Close();
 			this.ThObject?.ThEnd();
-			D("Exiting");
+			DebugLog("Exiting");
 		}
 
 		private void SetALVersion(int version)
@@ -1287,7 +1287,7 @@ namespace DRAMETRO
 				catch(System.Exception ex1)
 				{
 					ex = ex1;
-					D(ex.Message);
+					DebugLog(ex.Message);
 				}
 				try
 				{
@@ -1335,7 +1335,7 @@ namespace DRAMETRO
 				{
 					path = path.Substring(1, path.Length - 1);
 				}
-				D(path);
+				DebugLog(path);
 			}
 				
 			
@@ -1344,15 +1344,15 @@ namespace DRAMETRO
 				string text2 = userAppPath + "\\command.rb";
 				StreamWriter streamWriter = File.CreateText(text2);
 				text2 = " \"" + text2 + "\"";
-				D(text2);
+				DebugLog(text2);
 				text = ThreeDSFile;
 				text = text.Replace("\\", "\\\\");
 				text = "Sketchup.active_model.import \"" + text + "\", false";
-				D(text);
+				DebugLog(text);
 				streamWriter.WriteLine(text);
 				streamWriter.Close();
 				path = path + "\\Plugins\\SUB.exe";
-				D(path);
+				DebugLog(path);
 				try
 				{
 					process = new Process();
