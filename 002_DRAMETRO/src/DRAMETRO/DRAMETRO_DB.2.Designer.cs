@@ -672,37 +672,37 @@ namespace DRAMETRO {
 
             public event ObjektRowChangeEventHandler ObjektRowChanging;
 
-            protected void raise_ObjektRowChanging(object value0, ObjektRowChangeEvent value1) {
-                ObjektRowChangeEventHandler h0 = this.ObjektRowChanging;
-                if ((h0 != null)) {
-                    h0(value0, value1);
+            protected void raise_ObjektRowChanging(object sender, ObjektRowChangeEvent e) {
+                ObjektRowChangeEventHandler handler = this.ObjektRowChanging;
+                if ((handler != null)) {
+                    handler(sender, e);
                 }
             }
 
             public event ObjektRowChangeEventHandler ObjektRowChanged;
 
-            protected void raise_ObjektRowChanged(object value0, ObjektRowChangeEvent value1) {
-                ObjektRowChangeEventHandler h0 = this.ObjektRowChanged;
-                if ((h0 != null)) {
-                    h0(value0, value1);
+            protected void raise_ObjektRowChanged(object sender, ObjektRowChangeEvent e) {
+                ObjektRowChangeEventHandler handler = this.ObjektRowChanged;
+                if ((handler != null)) {
+                    handler(sender, e);
                 }
             }
 
             public event ObjektRowChangeEventHandler ObjektRowDeleting;
 
-            protected void raise_ObjektRowDeleting(object value0, ObjektRowChangeEvent value1) {
-                ObjektRowChangeEventHandler h0 = this.ObjektRowDeleting;
-                if ((h0 != null)) {
-                    h0(value0, value1);
+            protected void raise_ObjektRowDeleting(object sender, ObjektRowChangeEvent e) {
+                ObjektRowChangeEventHandler handler = this.ObjektRowDeleting;
+                if ((handler != null)) {
+                    handler(sender, e);
                 }
             }
 
             public event ObjektRowChangeEventHandler ObjektRowDeleted;
 
-            protected void raise_ObjektRowDeleted(object value0, ObjektRowChangeEvent value1) {
-                ObjektRowChangeEventHandler h0 = this.ObjektRowDeleted;
-                if ((h0 != null)) {
-                    h0(value0, value1);
+            protected void raise_ObjektRowDeleted(object sender, ObjektRowChangeEvent e) {
+                ObjektRowChangeEventHandler handler = this.ObjektRowDeleted;
+                if ((handler != null)) {
+                    handler(sender, e);
                 }
             }
         }

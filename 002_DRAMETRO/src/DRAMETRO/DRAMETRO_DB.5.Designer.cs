@@ -283,31 +283,31 @@ namespace DRAMETRO {
 
         public partial class MaterialdefinitionDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
-            protected void raise_MaterialdefinitionRowChanging(object value0, MaterialdefinitionRowChangeEvent value1) {
-                MaterialdefinitionRowChangeEventHandler h0 = this.MaterialdefinitionRowChanging;
-                if ((h0 != null)) {
-                    h0(value0, value1);
+            protected void raise_MaterialdefinitionRowChanging(object sender, MaterialdefinitionRowChangeEvent e) {
+                MaterialdefinitionRowChangeEventHandler handler = this.MaterialdefinitionRowChanging;
+                if ((handler != null)) {
+                    handler(sender, e);
                 }
             }
 
-            protected void raise_MaterialdefinitionRowChanged(object value0, MaterialdefinitionRowChangeEvent value1) {
-                MaterialdefinitionRowChangeEventHandler h0 = this.MaterialdefinitionRowChanged;
-                if ((h0 != null)) {
-                    h0(value0, value1);
+            protected void raise_MaterialdefinitionRowChanged(object sender, MaterialdefinitionRowChangeEvent e) {
+                MaterialdefinitionRowChangeEventHandler handler = this.MaterialdefinitionRowChanged;
+                if ((handler != null)) {
+                    handler(sender, e);
                 }
             }
 
-            protected void raise_MaterialdefinitionRowDeleting(object value0, MaterialdefinitionRowChangeEvent value1) {
-                MaterialdefinitionRowChangeEventHandler h0 = this.MaterialdefinitionRowDeleting;
-                if ((h0 != null)) {
-                    h0(value0, value1);
+            protected void raise_MaterialdefinitionRowDeleting(object sender, MaterialdefinitionRowChangeEvent e) {
+                MaterialdefinitionRowChangeEventHandler handler = this.MaterialdefinitionRowDeleting;
+                if ((handler != null)) {
+                    handler(sender, e);
                 }
             }
 
-            protected void raise_MaterialdefinitionRowDeleted(object value0, MaterialdefinitionRowChangeEvent value1) {
-                MaterialdefinitionRowChangeEventHandler h0 = this.MaterialdefinitionRowDeleted;
-                if ((h0 != null)) {
-                    h0(value0, value1);
+            protected void raise_MaterialdefinitionRowDeleted(object sender, MaterialdefinitionRowChangeEvent e) {
+                MaterialdefinitionRowChangeEventHandler handler = this.MaterialdefinitionRowDeleted;
+                if ((handler != null)) {
+                    handler(sender, e);
                 }
             }
         }
