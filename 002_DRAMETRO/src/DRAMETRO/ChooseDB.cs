@@ -134,68 +134,66 @@ namespace DRAMETRO
         /// </summary>
         private void ChooseDB_Load(object sender, System.EventArgs e)
         {
-            string str1;
-            int num1;
-            string text1;
-            RegistryKey key1 = null;
-            text1 = null;
-            RegistryKey key2;
-            string text2;
-            string text3 = null;
-            text2 = null;
-            ImageList list1;
-            int num2;
-            string text4 = null;
+            string subKeyName;
+            int subKeyIndex;
+            string manufacturer;
+            RegistryKey versionKey = null;
+            manufacturer = null;
+            RegistryKey databaseKey;
+            string databaseFolder;
+            string caption = null;
+            databaseFolder = null;
+            ImageList logos;
+            int subKeyCount;
+            string logoPath = null;
             // DB stays "CANCEL" unless OK or the file browser sets a path, so closing any other
             // way reports no choice.
             this.DB = "CANCEL";
-            num2 = 0;
-            Size size1;
+            subKeyCount = 0;
             try
             {
-                key1 = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\DRAMETRO Neue Medien\Version 2.0");
-                // With the key absent, key1 is null and this throws. num2 then stays 0, so the
+                versionKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\DRAMETRO Neue Medien\Version 2.0");
+                // With the key absent, versionKey is null and this throws. subKeyCount then stays 0, so the
                 // loop is skipped and the list stays empty.
-                num2 = key1.SubKeyCount;
+                subKeyCount = versionKey.SubKeyCount;
             }
             catch (Exception )
             {
                 MessageBox.Show("You don't have any producer databases installed. Please install at least one database", "No Producer database found", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
-            list1 = new ImageList();
-            this.lvDB.LargeImageList = list1;
+            logos = new ImageList();
+            this.lvDB.LargeImageList = logos;
             // Logos are shown at 128 x 32 pixels.
-            size1 = new Size(0x80, 0x20);
-            this.lvDB.LargeImageList.ImageSize = size1;
-            for (num1 = 0; num1 < num2; num1++)
+            this.lvDB.LargeImageList.ImageSize = new Size(0x80, 0x20);
+            for (subKeyIndex = 0; subKeyIndex < subKeyCount; subKeyIndex++)
             {
-                str1 = key1.GetSubKeyNames()[num1];
-                key2 = key1.OpenSubKey(str1);
+                subKeyName = versionKey.GetSubKeyNames()[subKeyIndex];
+                databaseKey = versionKey.OpenSubKey(subKeyName);
                 try
                 {
                     // The manufacturer name falls back to the subkey name, and the caption falls
                     // back to the manufacturer name.
-                    text1 = key2.GetValue("Herstellername").ToString();
+                    manufacturer = databaseKey.GetValue("Herstellername").ToString();
                 }
                 catch (Exception )
                 {
-                    text1 = str1;
+                    manufacturer = subKeyName;
                 }
                 try
                 {
-                    text3 = key2.GetValue("Name").ToString();
+                    caption = databaseKey.GetValue("Name").ToString();
                 }
                 catch (Exception )
                 {
-                    text3 = text1;
+                    caption = manufacturer;
                 }
                 try
                 {
                     // An entry is skipped when it has no Pfad value or no <subkey>_geo.mdb file in
                     // that folder.
-                    text2 = key2.GetValue("Pfad").ToString();
-                    text4 = text2 + @"\mm\" + str1 + ".jpg";
-                    if (!File.Exists(text2 + @"\" + str1 + "_geo.mdb"))
+                    databaseFolder = databaseKey.GetValue("Pfad").ToString();
+                    logoPath = databaseFolder + @"\mm\" + subKeyName + ".jpg";
+                    if (!File.Exists(databaseFolder + @"\" + subKeyName + "_geo.mdb"))
                     {
                         continue;
                     }
@@ -208,15 +206,15 @@ namespace DRAMETRO
                 // dropping it.
                 try
                 {
-                    using (Image logo = Image.FromFile(text4))
-                        list1.Images.Add(str1, new Bitmap(logo));
+                    using (Image logo = Image.FromFile(logoPath))
+                        logos.Images.Add(subKeyName, new Bitmap(logo));
                 }
                 catch (Exception )
                 {
                 }
                 // The image key is the registry subkey name, which btOK_Click uses to look the
                 // path up again.
-                this.lvDB.Items.Add(text1, text3, str1);
+                this.lvDB.Items.Add(manufacturer, caption, subKeyName);
             }
         }
 
