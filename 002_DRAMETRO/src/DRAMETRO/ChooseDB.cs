@@ -231,13 +231,12 @@ namespace DRAMETRO
         {
             if (this.lvDB.SelectedItems.Count > 0)
             {
-                string str1;
-                RegistryKey baseKey1 = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\DRAMETRO Neue Medien\Version 2.0");
-                str1 = this.lvDB.SelectedItems[0].ImageKey;
-                RegistryKey key2 = baseKey1.OpenSubKey(str1);
-                this.DB = key2.GetValue("Pfad").ToString() + @"\" + str1 + "_geo.mdb";
-                key2.Close();
-                baseKey1.Close();
+                RegistryKey versionKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\DRAMETRO Neue Medien\Version 2.0");
+                string subKeyName = this.lvDB.SelectedItems[0].ImageKey;
+                RegistryKey databaseKey = versionKey.OpenSubKey(subKeyName);
+                this.DB = databaseKey.GetValue("Pfad").ToString() + @"\" + subKeyName + "_geo.mdb";
+                databaseKey.Close();
+                versionKey.Close();
                 base.Close();
             }
         }
