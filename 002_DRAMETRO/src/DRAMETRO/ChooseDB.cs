@@ -32,16 +32,16 @@ namespace DRAMETRO
         /// </summary>
         public ChooseDB([MarshalAs(UnmanagedType.U1)] bool enableSinetica)
         {
-            bool flag = false;
+            bool initialized = false;
             try
             {
                 this.sineticaEnabled = enableSinetica;
                 this.InitializeComponent();
-                flag = true;
+                initialized = true;
             }
             finally
             {
-                if (!flag)
+                if (!initialized)
                 {
                     base.Dispose(true);
                 }

@@ -15,15 +15,15 @@ namespace DRAMETRO
         /// </summary>
         public Splash()
         {
-            bool flag = false;
+            bool initialized = false;
             try
             {
                 InitializeComponent();
-                flag = true;
+                initialized = true;
             }
             finally
             {
-                if (!flag)
+                if (!initialized)
                 {
                     base.Dispose(true);
                 }

@@ -51,7 +51,7 @@ namespace DRAMETRO
 
 		public UpdateCheck(bool checkOnStart, string loadeddb)
 		{
-			bool flag = false;
+			bool initialized = false;
 			try
 			{
 				this.InitializeComponent();
@@ -62,11 +62,11 @@ namespace DRAMETRO
 				this.dlRunning = false;
 				this.availableUpdate = "";
 				this.loadedDB = loadeddb;
-				flag = true;
+				initialized = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!initialized)
 				{
 					base.Dispose(true);
 				}
