@@ -41,7 +41,7 @@ namespace DRAMETRO
             System.ComponentModel.Container container = this.components;
             if (container != null)
             {
-                ((IDisposable)container).Dispose();
+                container.Dispose();
             }
         }
         /// <summary>

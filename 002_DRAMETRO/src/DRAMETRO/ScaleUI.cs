@@ -43,7 +43,7 @@ namespace DRAMETRO
                 {
                     if (this.components != null)
                     {
-                        ((IDisposable) this.components).Dispose();
+                        this.components.Dispose();
                     }
                 }
                 finally
@@ -100,25 +100,24 @@ namespace DRAMETRO
         /// </summary>
         private void ScaleUI_FormClosed(object sender, FormClosedEventArgs e)
         {
-            string str = this.scaleBox.Text;
-            str = str.Replace('.', ',');
-            double result = 1.0;
+            string scaleText = this.scaleBox.Text.Replace('.', ',');
+            double scale = 1.0;
             try
             {
                 // Dots were turned into commas above, so under German rules "0.5" and "0,5" both
                 // parse as 0.5; a text holding both separators fails to parse.
-                result = double.Parse(str, CultureInfo.GetCultureInfo("de-DE"));
+                scale = double.Parse(scaleText, CultureInfo.GetCultureInfo("de-DE"));
             }
             catch (Exception)
             {
                 // On unparsable text the stored scale is kept and an error is shown.
-                result = Global.usedScale;
+                scale = Global.usedScale;
                 MessageBox.Show(this.ARM.GetString("sErrScale", this.ACI));
             }
             // Negative values are dropped silently and the old scale stays; zero is accepted.
-            if (result >= 0.0)
+            if (scale >= 0.0)
             {
-                Global.usedScale = result;
+                Global.usedScale = scale;
             }
         }
 
