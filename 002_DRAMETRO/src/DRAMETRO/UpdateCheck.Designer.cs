@@ -317,7 +317,7 @@ namespace DRAMETRO
 
 		public void btCheck_Click(object sender, EventArgs e)
 		{
-			string str = null;
+			string remoteVersionText = null;
 			System.Net.WebRequest webRequest = System.Net.WebRequest.Create(this.ARM.GetString("urlVersionInfo", this.ACI));
 			webRequest.Credentials = System.Net.CredentialCache.DefaultCredentials;
 			try
@@ -326,7 +326,7 @@ namespace DRAMETRO
 				this.lStatus.Text = httpWebResponse.StatusDescription;
 				System.IO.Stream responseStream = httpWebResponse.GetResponseStream();
 				System.IO.StreamReader streamReader = new System.IO.StreamReader(responseStream);
-				str = streamReader.ReadLine();
+				remoteVersionText = streamReader.ReadLine();
 				this.downloadLink = streamReader.ReadLine();
 				streamReader.Close();
 				responseStream.Close();
@@ -337,38 +337,32 @@ namespace DRAMETRO
 				this.lStatus.Text = ex.Message;
 				return;
 			}
-			System.Version version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
-			string str2;
-			int major = version.Major;
-			int minor = version.Minor;
-			int build = version.Build;
-			str2 = major.ToString() + "." + minor.ToString() + "." + build.ToString();
-			this.tbLocalVersion.Text = str2;
-			System.Version version2 = new System.Version(str);
-			str2 = version2.Major.ToString() + "." + version2.Minor.ToString() + "." + version2.Build.ToString();
-			this.tbRemoteVersion.Text = str2;
+			System.Version localVersion = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
+			this.tbLocalVersion.Text = localVersion.Major.ToString() + "." + localVersion.Minor.ToString() + "." + localVersion.Build.ToString();
+			System.Version remoteVersion = new System.Version(remoteVersionText);
+			this.tbRemoteVersion.Text = remoteVersion.Major.ToString() + "." + remoteVersion.Minor.ToString() + "." + remoteVersion.Build.ToString();
 			try
 			{
 				string url = "http://updates.example/fileadmin/Downloads/de/SoltaDor/update.php?";
 				url += "u=NoActivation";
-				url += "&l=" + version.ToString();
-				url += "&r=" + version2.ToString();
+				url += "&l=" + localVersion.ToString();
+				url += "&r=" + remoteVersion.ToString();
 				url += "&d=" + System.Uri.EscapeDataString(this.loadedDB);
-				System.Net.WebRequest webRequest2 = System.Net.WebRequest.Create(url);
-				webRequest2.Credentials = System.Net.CredentialCache.DefaultCredentials;
-				webRequest2.GetResponse().Close();
+				System.Net.WebRequest reportRequest = System.Net.WebRequest.Create(url);
+				reportRequest.Credentials = System.Net.CredentialCache.DefaultCredentials;
+				reportRequest.GetResponse().Close();
 			}
 			catch (System.Exception)
 			{
 			}
-			if (version.Major == version2.Major && version.Minor == version2.Minor)
+			if (localVersion.Major == remoteVersion.Major && localVersion.Minor == remoteVersion.Minor)
 			{
-				if (version2.Build == version.Build)
+				if (remoteVersion.Build == localVersion.Build)
 				{
 					this.lStatus.Text = this.ARM.GetString("sVersionActual", this.ACI);
 					this.btDoUpdate.Enabled = false;
 				}
-				else if (version2.Build > version.Build)
+				else if (remoteVersion.Build > localVersion.Build)
 				{
 					this.lStatus.Text = this.ARM.GetString("sNewVersionAvailable", this.ACI);
 					this.btDoUpdate.Enabled = true;
