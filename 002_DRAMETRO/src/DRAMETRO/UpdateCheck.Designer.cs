@@ -397,12 +397,11 @@ namespace DRAMETRO
 
 		private void OnDLProgressChanged(object sender, System.Net.DownloadProgressChangedEventArgs e)
 		{
-			double num = e.BytesReceived * 100.0;
 			if (e.TotalBytesToReceive > 0)
-				this.pbDownload.Value = (int)System.Math.Round(num / e.TotalBytesToReceive);
-			double num2 = e.BytesReceived * 0.0009765625 * 0.0009765625;
-			double num3 = e.TotalBytesToReceive * 0.0009765625 * 0.0009765625;
-			this.lProgress.Text = string.Format("{0:N}MB / {1:N}MB", num2, num3);
+				this.pbDownload.Value = (int)System.Math.Round(e.BytesReceived * 100.0 / e.TotalBytesToReceive);
+			double megabytesReceived = e.BytesReceived * 0.0009765625 * 0.0009765625;
+			double megabytesTotal = e.TotalBytesToReceive * 0.0009765625 * 0.0009765625;
+			this.lProgress.Text = string.Format("{0:N}MB / {1:N}MB", megabytesReceived, megabytesTotal);
 		}
 
 		private void OnDLComplete(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
@@ -433,10 +432,10 @@ namespace DRAMETRO
 				return;
 			}
 			MessageBox.Show(this.ARM.GetString("sDownloadError", this.ACI), this.ARM.GetString("sErrorCaption", this.ACI), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-			System.Diagnostics.Process process2 = new System.Diagnostics.Process();
-			process2.StartInfo.FileName = this.ARM.GetString("urlDownloadItems", this.ACI);
-			process2.StartInfo.UseShellExecute = true;
-			System.Diagnostics.Process.Start(process2.StartInfo);
+			System.Diagnostics.Process browserProcess = new System.Diagnostics.Process();
+			browserProcess.StartInfo.FileName = this.ARM.GetString("urlDownloadItems", this.ACI);
+			browserProcess.StartInfo.UseShellExecute = true;
+			System.Diagnostics.Process.Start(browserProcess.StartInfo);
 			base.Hide();
 		}
 
