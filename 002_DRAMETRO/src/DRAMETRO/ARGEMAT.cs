@@ -81,12 +81,10 @@ namespace DRAMETRO
             this.Name = "NO_NAME";
             // Both paths start as "./", which ends in a separator, so a file name can be appended
             // directly.
-            string str = "./";
-            this.CachePath = str;
-            this.DBPath = str;
-            str = "";
-            this.texture = str;
-            this.MaterialClose = str;
+            this.CachePath = "./";
+            this.DBPath = "./";
+            this.texture = "";
+            this.MaterialClose = "";
             this.Cbez = DBMod.Material.BezeichnungColumn.ColumnName;
             this.CMID = DBMod.Material.MaterialIDColumn.ColumnName;
             this.CMdefID = DBMod.Material.MaterialDefIDColumn.ColumnName;
@@ -128,13 +126,13 @@ namespace DRAMETRO
                 this.DBPath = dbcon.getDBPath();
                 // Both rows must be in bsMat and bsMatDef; a negative index from Find makes the
                 // row lookup throw.
-                DataRow row = dbcon.GetTable(this.TMat).Rows[dbcon.bsMat.Find(this.CMID, (object) mID)];
+                DataRow row = dbcon.GetTable(this.TMat).Rows[dbcon.bsMat.Find(this.CMID, mID)];
                 this.Name = row[this.Cbez].ToString();
                 this.MdefID = (int) row[this.CMdefID];
                 this.texture = row[this.Ctexture].ToString();
                 this.repeats = row[this.Crepeats].Equals(true);
                 this.repeatt = row[this.Crepeatt].Equals(true);
-                DataRow defRow = dbcon.GetTable(this.TMatdef).Rows[dbcon.bsMatDef.Find(this.CMdefID, (object) this.MdefID)];
+                DataRow defRow = dbcon.GetTable(this.TMatdef).Rows[dbcon.bsMatDef.Find(this.CMdefID, this.MdefID)];
                 this.difr = (double) defRow[this.Cdifr];
                 this.difg = (double) defRow[this.Cdifg];
                 this.difb = (double) defRow[this.Cdifb];
@@ -218,24 +216,15 @@ namespace DRAMETRO
         [return: MarshalAs(UnmanagedType.U1)]
         public bool isTexture()
         {
-            int num;
-            if (!this.texture.Equals(""))
-            {
-                num = 1;
-            }
-            else
-            {
-                num = 0;
-            }
-            return num != 0;
+            return !this.texture.Equals("");
         }
 
         /// <summary>
         /// Spaces are replaced before "#" is dropped, so "Stahl blau #1" becomes "Stahl_blau_1" and
         /// "a # b" becomes "a__b". "Größe" becomes "Groesse".
         /// </summary>
-        private string RemoveSpecialChars(string str) => 
-            str.Replace(' ', '_').Replace("ä", "ae").Replace("Ä", "Ae").Replace("ö", "oe").Replace("Ö", "Oe").Replace("ü", "ue").Replace("Ü", "Ue").Replace("ß", "ss").Replace("#", "");
+        private string RemoveSpecialChars(string name) => 
+            name.Replace(' ', '_').Replace("ä", "ae").Replace("Ä", "Ae").Replace("ö", "oe").Replace("Ö", "Oe").Replace("ü", "ue").Replace("Ü", "Ue").Replace("ß", "ss").Replace("#", "");
 
         /// <summary>
         /// Copies from the mat folder under DBPath only when the cached file is missing, so a
