@@ -49,7 +49,7 @@ namespace DRAMETRO
                 // below.
                 try
                 {
-                    rowIndex = dbcon.bsGeo.Find(this.CGID, (object) this.GID);
+                    rowIndex = dbcon.bsGeo.Find(this.CGID, this.GID);
                 }
                 catch (Exception)
                 {
@@ -61,7 +61,7 @@ namespace DRAMETRO
                     // Only this row is loaded into the local table and then searched again. If it
                     // is still missing, GID keeps the requested id while WRL stays empty.
                     dbcon.Select((("SELECT * FROM " + table) + " WHERE " + this.CGID + "=" + this.GID), table, false);
-                    rowIndex = dbcon.bsGeo.Find(this.CGID, (object) this.GID);
+                    rowIndex = dbcon.bsGeo.Find(this.CGID, this.GID);
                     if (rowIndex < 0)
                     {
                         this.WRL = "";
@@ -79,7 +79,7 @@ namespace DRAMETRO
         /// </summary>
         public void readGeo(ref DBConn dbcon, ValueType geoID)
         {
-            if (dbcon.bsGeo.Find(this.CGID, (object) geoID) < 0)
+            if (dbcon.bsGeo.Find(this.CGID, geoID) < 0)
             {
                 string table = this.TG;
                 dbcon.Select((("SELECT * FROM " + table) + " WHERE " + this.CGID + "=" + geoID), table, false);
@@ -101,12 +101,12 @@ namespace DRAMETRO
                     {
                         do
                         {
-                            int num = str.IndexOf("}", index);
-                            if (num <= -1)
+                            int end = str.IndexOf("}", index);
+                            if (end <= -1)
                             {
                                 break;
                             }
-                            str = str.Remove(index, ((num - index) + 1));
+                            str = str.Remove(index, ((end - index) + 1));
                             index = str.IndexOf("texCoord TextureCoordinate");
                         }
                         while (index > -1);
