@@ -58,7 +58,7 @@ namespace DRAMETRO
                 this.BGID = baugeoID;
                 // The link row must be in bsBauGeo; a negative index from Find makes the row
                 // lookup throw.
-                DataRow row = dbcon.GetTable(this.TBG).Rows[dbcon.bsBauGeo.Find(this.CBGID, (object) baugeoID)];
+                DataRow row = dbcon.GetTable(this.TBG).Rows[dbcon.bsBauGeo.Find(this.CBGID, baugeoID)];
                 this.BID = (int) row[this.CBID];
                 this.GID = (int) row[this.CGID];
                 this.MID = (int) row[this.CMID];
@@ -76,7 +76,7 @@ namespace DRAMETRO
         /// </summary>
         public void readGeo(ref DBConn dbcon, ValueType baugeoID)
         {
-            DataRow row = dbcon.GetTable(this.TBG).Rows[dbcon.bsBauGeo.Find(this.CBGID, (object) baugeoID)];
+            DataRow row = dbcon.GetTable(this.TBG).Rows[dbcon.bsBauGeo.Find(this.CBGID, baugeoID)];
             this.geometry.readGeo(ref dbcon, (int) row[this.CGID]);
         }
 
@@ -117,8 +117,7 @@ namespace DRAMETRO
         /// </summary>
         public void adoptMaterialS(ref DBConn dbcon)
         {
-            DataTable table = dbcon.GetTable(this.TBG);
-            this.MID = (int) table.Rows[dbcon.bsBauGeo.Find(this.CBGID, (object) this.BGID)][this.CMID];
+            this.MID = (int) dbcon.GetTable(this.TBG).Rows[dbcon.bsBauGeo.Find(this.CBGID, this.BGID)][this.CMID];
             this.material.read_val(ref dbcon, this.MID);
         }
 
