@@ -66,7 +66,7 @@ namespace DRAMETRO
                 this.BID = id;
                 // The id must be found in bsBau; a negative index from Find makes the row lookup
                 // throw.
-                DataRow bauRow = dbcon.GetTable(this.TBau).Rows[dbcon.bsBau.Find(this.CBID, (object) id)];
+                DataRow bauRow = dbcon.GetTable(this.TBau).Rows[dbcon.bsBau.Find(this.CBID, id)];
                 this.bez = bauRow[this.Cbez].ToString();
                 DataRow[] pointGroupRows = dbcon.GetTable(DBMod.BaugruppeHatPunktgruppe.TableName).Select((this.CBID + "=" + this.BID.ToString()));
                 int lastPointGroup = (pointGroupRows.Length - 1);
@@ -301,15 +301,15 @@ namespace DRAMETRO
         [return: MarshalAs(UnmanagedType.U1)]
         public bool isHandle()
         {
-            bool flag = false;
+            bool hasHandle = false;
             if ((this.BID != -1) & (this.pgroup.Count > 0))
             {
                 if (((DRAMETROPointGroup) this.pgroup[0]).isHandle() != -1)
                 {
-                    flag = true;
+                    hasHandle = true;
                 }
             }
-            return flag;
+            return hasHandle;
         }
 
         /// <summary>
