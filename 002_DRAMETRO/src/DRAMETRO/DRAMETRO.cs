@@ -88,10 +88,7 @@ namespace DRAMETRO
 
         DataRow[] PTypRow = dbcon.GetTable(tblPTyp).Select(cPTyp + "=" + PktRow[cPTyp].ToString());
 
-        int ptypd = (int)PktRow[cPTyp];
-        this.pointtype = ptypd;
-        int ptype = ptypd;
-        cPTyp = cPTyp + "=" + ptype.ToString();
+        this.pointtype = (int)PktRow[cPTyp];
         // With no matching point type row, every field except PID keeps its constructor default.
         if (PTypRow.Length > 0)
         {
@@ -142,20 +139,15 @@ namespace DRAMETRO
           double sum = System.Math.Abs(cordY) + System.Math.Abs(cordX);
           if (System.Math.Abs(cordZ) + sum != 0)
           {
-            double dummy2 = -cordZ;
             // Convert.ToString uses the current culture, so a comma decimal separator becomes a
             // dot. For example, 1,5 becomes 1.5.
-            String cordZ1 = Convert.ToString(dummy2).Replace(',', '.');
-            double dummy1 = -cordY;
-            String cordY1 = Convert.ToString(dummy1).Replace(',', '.'); ;
-            double dummy = -cordX;
-            String cordX1 = Convert.ToString(dummy).Replace(',', '.');
-
-            String v4 = " ";
+            String zText = Convert.ToString(-cordZ).Replace(',', '.');
+            String yText = Convert.ToString(-cordY).Replace(',', '.');
+            String xText = Convert.ToString(-cordX).Replace(',', '.');
 
             // Each coordinate is negated. For example, (1.5, -2, 0.5) gives
             // "translation -1.5 2 -0.5".
-            t1 = "#PointGroup\nTransform {\ntranslation " + cordX1 + v4 + cordY1 + v4 + cordZ1 + "\nchildren[";
+            t1 = "#PointGroup\nTransform {\ntranslation " + xText + " " + yText + " " + zText + "\nchildren[";
             
           }
           Global.stw.WriteLine(t1);
@@ -163,8 +155,6 @@ namespace DRAMETRO
           {
             t1 = "\nTransform { \nrotation";
 
-            String t2;
-            double dummy;
             // Each axis component is written only when it is exactly 1 or -1, and as 0 otherwise.
             // These values have no decimal separator, so no Replace is needed.
             if (v1X != 1 && v1X != -1)
@@ -173,9 +163,7 @@ namespace DRAMETRO
             }
             else
             {
-              dummy = v1X;
-              t2 = Convert.ToString(dummy);
-              t1 = t1 + " " + t2;
+              t1 = t1 + " " + Convert.ToString(v1X);
             }
 
             if (v1Y != 1 && v1Y != -1)
@@ -184,9 +172,7 @@ namespace DRAMETRO
             }
             else
             {
-              dummy = v1Y;
-              t2 = Convert.ToString(dummy);
-              t1 = t1 + " " + t2;
+              t1 = t1 + " " + Convert.ToString(v1Y);
             }
 
             if (v1Z != 1 && v1Z != -1)
@@ -195,9 +181,7 @@ namespace DRAMETRO
             }
             else
             {
-              dummy = v1Z;
-              t2 = Convert.ToString(dummy);
-              t1 = t1 + " " + t2;
+              t1 = t1 + " " + Convert.ToString(v1Z);
             }
             // This is a quarter turn, pi/2 radians, about the axis built above.
             t1 = t1 + " 1.57079632";
@@ -215,16 +199,11 @@ namespace DRAMETRO
           double sum = System.Math.Abs(cordY) + System.Math.Abs(cordX);
           if (System.Math.Abs(cordZ) + sum != 0)
           {
-            double dummy2 = cordZ;
-            String cordZ1 = Convert.ToString(dummy2).Replace(',', '.');
-            double dummy1 = cordY;
-            String cordY1 = Convert.ToString(dummy1).Replace(',', '.'); ;
-            double dummy = cordX;
-            String cordX1 = Convert.ToString(dummy).Replace(',', '.');
+            String zText = Convert.ToString(cordZ).Replace(',', '.');
+            String yText = Convert.ToString(cordY).Replace(',', '.');
+            String xText = Convert.ToString(cordX).Replace(',', '.');
 
-            String v4 = " ";
-
-            t1 = "#PointGroup\nTransform {\ntranslation " + cordX1 + v4 + cordY1 + v4 + cordZ1 + "\nchildren[";
+            t1 = "#PointGroup\nTransform {\ntranslation " + xText + " " + yText + " " + zText + "\nchildren[";
           }
           Global.stw.WriteLine(t1);
 
@@ -261,8 +240,6 @@ namespace DRAMETRO
 
     public int isHand()
     {
-      int r1 = Verk;
-      r1.ToString();
       // The point type is returned only for a point type without a link, and -1 otherwise.
       if (Verk == -1)
       {
