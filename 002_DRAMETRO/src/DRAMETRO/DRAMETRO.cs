@@ -271,17 +271,17 @@ namespace DRAMETRO
     private System.ComponentModel.IContainer components;
     public Resource()
     {
-      bool flag = false;
+      bool initialized = false;
       try
       {
         InitializeComponent();
-        // The flag stays false if InitializeComponent throws. The finally block then disposes the
+        // initialized stays false if InitializeComponent throws. The finally block then disposes the
         // half-built form.
-        flag = true;
+        initialized = true;
       }
       finally
       {
-        if (!flag)
+        if (!initialized)
         {
           base.Dispose(true);
         }
@@ -299,13 +299,13 @@ namespace DRAMETRO
     {
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Resource));
       this.SuspendLayout();
-      this.AccessibleDescription = (string)null;
-      this.AccessibleName = (string)null;
+      this.AccessibleDescription = null;
+      this.AccessibleName = null;
       resources.ApplyResources(this, "$this");
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-      this.BackgroundImage = (System.Drawing.Image)null;
-      this.Font = (System.Drawing.Font)null;
-      this.Icon = (System.Drawing.Icon)null;
+      this.BackgroundImage = null;
+      this.Font = null;
+      this.Icon = null;
       this.Name = "Resource";
       this.ResumeLayout(false);
     }
