@@ -90,39 +90,39 @@ namespace DRAMETRO
         {
             if (!this.GID.Equals(-1))
             {
-                string str = this.WRL;
+                string vrml = this.WRL;
                 // Without texture, each "texCoord TextureCoordinate" block is cut up to its first
                 // "}" and each texCoordIndex up to its first "]". For example, "texCoordIndex [0 1
                 // 2]" is removed whole. Stripping stops at the first block that has no closer.
                 if (!texture)
                 {
-                    int index = str.IndexOf("texCoord TextureCoordinate");
+                    int index = vrml.IndexOf("texCoord TextureCoordinate");
                     if (index > -1)
                     {
                         do
                         {
-                            int end = str.IndexOf("}", index);
+                            int end = vrml.IndexOf("}", index);
                             if (end <= -1)
                             {
                                 break;
                             }
-                            str = str.Remove(index, ((end - index) + 1));
-                            index = str.IndexOf("texCoord TextureCoordinate");
+                            vrml = vrml.Remove(index, ((end - index) + 1));
+                            index = vrml.IndexOf("texCoord TextureCoordinate");
                         }
                         while (index > -1);
                     }
-                    index = str.IndexOf("texCoordIndex");
+                    index = vrml.IndexOf("texCoordIndex");
                     if (index > -1)
                     {
                         do
                         {
-                            int end = str.IndexOf("]", index);
+                            int end = vrml.IndexOf("]", index);
                             if (end <= -1)
                             {
                                 break;
                             }
-                            str = str.Remove(index, ((end - index) + 1));
-                            index = str.IndexOf("texCoordIndex");
+                            vrml = vrml.Remove(index, ((end - index) + 1));
+                            index = vrml.IndexOf("texCoordIndex");
                         }
                         while (index > -1);
                     }
@@ -131,11 +131,11 @@ namespace DRAMETRO
                 // bare node and needs the "geometry " field prefix to be valid inside a Shape.
                 if (this.WRL.StartsWith("IndexedFaceSet"))
                 {
-                    Global.stw.WriteLine("geometry " + str);
+                    Global.stw.WriteLine("geometry " + vrml);
                 }
                 else
                 {
-                    Global.stw.WriteLine(str);
+                    Global.stw.WriteLine(vrml);
                 }
             }
         }
