@@ -130,12 +130,12 @@ namespace DRAMETRO
       // nothing here and nothing in writeClose.
       if (Verk > -2)
       {
-        String t1;
+        String line;
 
 
         if (rota)
         {
-          t1 = "#No translation";
+          line = "#No translation";
           double sum = System.Math.Abs(cordY) + System.Math.Abs(cordX);
           if (System.Math.Abs(cordZ) + sum != 0)
           {
@@ -147,55 +147,55 @@ namespace DRAMETRO
 
             // Each coordinate is negated. For example, (1.5, -2, 0.5) gives
             // "translation -1.5 2 -0.5".
-            t1 = "#PointGroup\nTransform {\ntranslation " + xText + " " + yText + " " + zText + "\nchildren[";
+            line = "#PointGroup\nTransform {\ntranslation " + xText + " " + yText + " " + zText + "\nchildren[";
             
           }
-          Global.stw.WriteLine(t1);
+          Global.stw.WriteLine(line);
           if (Global.useHP)
           {
-            t1 = "\nTransform { \nrotation";
+            line = "\nTransform { \nrotation";
 
             // Each axis component is written only when it is exactly 1 or -1, and as 0 otherwise.
             // These values have no decimal separator, so no Replace is needed.
             if (v1X != 1 && v1X != -1)
             {
-              t1 = t1 + " 0";
+              line = line + " 0";
             }
             else
             {
-              t1 = t1 + " " + Convert.ToString(v1X);
+              line = line + " " + Convert.ToString(v1X);
             }
 
             if (v1Y != 1 && v1Y != -1)
             {
-              t1 = t1 + " 0";
+              line = line + " 0";
             }
             else
             {
-              t1 = t1 + " " + Convert.ToString(v1Y);
+              line = line + " " + Convert.ToString(v1Y);
             }
 
             if (v1Z != 1 && v1Z != -1)
             {
-              t1 = t1 + " 0";
+              line = line + " 0";
             }
             else
             {
-              t1 = t1 + " " + Convert.ToString(v1Z);
+              line = line + " " + Convert.ToString(v1Z);
             }
             // This is a quarter turn, pi/2 radians, about the axis built above.
-            t1 = t1 + " 1.57079632";
-            t1 = t1 + "\nchildren[";
+            line = line + " 1.57079632";
+            line = line + "\nchildren[";
 
             RotateClose = RotateClose + "\n]\n}";
-            Global.stw.WriteLine(t1);  
+            Global.stw.WriteLine(line);  
 
 
           }
         }
         else
         {
-          t1 = "#No translation";
+          line = "#No translation";
           double sum = System.Math.Abs(cordY) + System.Math.Abs(cordX);
           if (System.Math.Abs(cordZ) + sum != 0)
           {
@@ -203,9 +203,9 @@ namespace DRAMETRO
             String yText = Convert.ToString(cordY).Replace(',', '.');
             String xText = Convert.ToString(cordX).Replace(',', '.');
 
-            t1 = "#PointGroup\nTransform {\ntranslation " + xText + " " + yText + " " + zText + "\nchildren[";
+            line = "#PointGroup\nTransform {\ntranslation " + xText + " " + yText + " " + zText + "\nchildren[";
           }
-          Global.stw.WriteLine(t1);
+          Global.stw.WriteLine(line);
 
         }
 
@@ -222,15 +222,15 @@ namespace DRAMETRO
     {
       if (Verk > -2)
       {
-        String t1 = "";
+        String close = "";
         double sum = System.Math.Abs(cordY) + System.Math.Abs(cordX);
         // This is the same zero-position test as in writeVRML, so the brackets stay balanced. A
         // point at the origin writes an empty line instead.
         if (System.Math.Abs(cordZ) + sum != 0)
         {
-          t1 = "]\n}";
+          close = "]\n}";
         }
-        Global.stw.WriteLine(t1);
+        Global.stw.WriteLine(close);
         if (rota && !String.IsNullOrEmpty(RotateClose))
         {
           Global.stw.WriteLine(RotateClose);
