@@ -53,8 +53,7 @@ namespace DRAMETRO
                 while (count <= lastPoint)
                 {
                     point = new DRAMETROPoint(ref DBMod);
-                    int pointId = (int) pointRows[count][pointIdColumn];
-                    point.read_val(ref DBMod, ref dbcon, pointId);
+                    point.read_val(ref DBMod, ref dbcon, (int) pointRows[count][pointIdColumn]);
                     this.pnts.Add(point);
                     checked { ++count; }
                 }
