@@ -222,10 +222,9 @@ namespace DRAMETRO
 
         public string WriteDouble(double val)
         {
-            var txt = val;
             // Default double formatting adds no group separators, so replacing the comma is enough
             // to get a dot decimal in comma cultures.
-            return txt.ToString().Replace(',', '.');
+            return val.ToString().Replace(',', '.');
         }
 
         /// <summary>
