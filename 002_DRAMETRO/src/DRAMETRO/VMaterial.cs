@@ -22,9 +22,8 @@ namespace DRAMETRO
         {
             // MID -1 and an empty group until the caller fills them.
             this.MID = -1;
-            string str = "";
-            this.Name = str;
-            this.GeoGroup = str;
+            this.Name = "";
+            this.GeoGroup = "";
             this.MStandard = false;
         }
 

@@ -24,9 +24,8 @@ namespace DRAMETRO
         // Methods
         public Variation()
         {
-            string str = "";
-            this.Identifier = str;
-            this.VersionName = str;
+            this.Identifier = "";
+            this.VersionName = "";
             this.vmat = false;
             this.vgeo = false;
             this.vpoint = false;
