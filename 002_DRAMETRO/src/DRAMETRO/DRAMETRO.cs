@@ -289,10 +289,9 @@ namespace DRAMETRO
     }
     private void FinalRelease()
     {
-      System.ComponentModel.IContainer container = this.components;
-      if (container != null)
+      if (this.components != null)
       {
-        container.Dispose();
+        this.components.Dispose();
       }
     }
     private void InitializeComponent()
