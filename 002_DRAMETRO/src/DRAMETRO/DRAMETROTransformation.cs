@@ -56,13 +56,13 @@ namespace DRAMETRO
         {
             if (txt != "")
             {
-                double d;
+                double rounded;
                 string txrnd;
 
                 // Parses and prints with the current culture, so the string round trip in this
                 // method is consistent. Only the writer methods switch the decimal comma to a dot.
-                d = System.Math.Round(System.Convert.ToDouble(txt) * scl, pos);
-                txrnd = System.Convert.ToString(d);
+                rounded = System.Math.Round(System.Convert.ToDouble(txt) * scl, pos);
+                txrnd = System.Convert.ToString(rounded);
 
                 // Behebung von kleinen Abweichungen der DOuble-Berechnung des C#-Compilers
                 if (pos > 0)
@@ -75,8 +75,8 @@ namespace DRAMETRO
                     while (txrnd.Contains("E"))
                     {
                         pos--;
-                        d = System.Math.Round(System.Convert.ToDouble(txt) * scl, pos);
-                        txrnd = System.Convert.ToString(d);
+                        rounded = System.Math.Round(System.Convert.ToDouble(txt) * scl, pos);
+                        txrnd = System.Convert.ToString(rounded);
 
                         if (pos <= 0)
                         {
