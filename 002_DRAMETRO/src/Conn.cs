@@ -131,14 +131,14 @@ public class Conn : IDisposable {
     }
 
     public void FillSpecialTables(string[] TNames) {
-        int num = 0;
-        if(num < TNames.Length) {
+        int tableIndex = 0;
+        if(tableIndex < TNames.Length) {
             do {
                 // The name is bracketed and any ']' is doubled, so "a]b" becomes "[a]]b]". An
                 // empty array runs no query.
-                this.Select("SELECT * FROM [" + TNames[num].Replace("]", "]]") + "]", TNames[num], true);
+                this.Select("SELECT * FROM [" + TNames[tableIndex].Replace("]", "]]") + "]", TNames[tableIndex], true);
             }
-            while(++num < TNames.Length);
+            while(++tableIndex < TNames.Length);
         }
     }
 
@@ -176,12 +176,12 @@ public class Conn : IDisposable {
             dataTable = new System.Data.DataTable();
         }
         if(dataTable.Columns.Contains(ColName)) {
-            int num = 0;
-            if(num < dataTable.Rows.Count) {
+            int rowIndex = 0;
+            if(rowIndex < dataTable.Rows.Count) {
                 do {
-                    lbox.Items.Add((string)dataTable.Rows[num][ColName]);
+                    lbox.Items.Add((string)dataTable.Rows[rowIndex][ColName]);
                 }
-                while(++num < dataTable.Rows.Count);
+                while(++rowIndex < dataTable.Rows.Count);
             }
         }
     }
@@ -203,20 +203,20 @@ public class Conn : IDisposable {
     //set visible some columns which are written into the string list object named the CNames
     public int SetVisibleDCColumns(KryptonDataGridView kdgv, string[] CNames) {
         if(kdgv.Columns.Count > 0) {
-            int num;
+            int columnIndex;
             int re = 0;      //just count the number of the visible columns
-            num = 0;
-            if(num < kdgv.Columns.Count) {
+            columnIndex = 0;
+            if(columnIndex < kdgv.Columns.Count) {
                 do {
-                    if(Array.IndexOf<string>(CNames, kdgv.Columns[num].DataPropertyName) > -1) {//if the CNames array has the DataPropertyName
-                        kdgv.Columns[num].Visible = true;      //set the visibility of the num'st column in kdgv true
+                    if(Array.IndexOf<string>(CNames, kdgv.Columns[columnIndex].DataPropertyName) > -1) {//if the CNames array has the DataPropertyName
+                        kdgv.Columns[columnIndex].Visible = true;      //set the visibility of the columnIndex'st column in kdgv true
                         re++;
                     }
                     else {
-                        kdgv.Columns[num].Visible = false;     //set it false
+                        kdgv.Columns[columnIndex].Visible = false;     //set it false
                     }
                 }
-                while(++num < kdgv.Columns.Count);
+                while(++columnIndex < kdgv.Columns.Count);
             }
             return re;
         }
@@ -226,17 +226,17 @@ public class Conn : IDisposable {
     //set the headers of some columns which are written into the string list object named the CNames
     public int SetDCHeaderNames(KryptonDataGridView kdgv, string[] CNames, string[] HNames) {
         if(kdgv.Columns.Count > 0) {
-            int num;
+            int nameIndex;
             int re = 0;
-            num = 0;
-            if(num < CNames.GetLength(0)) {
+            nameIndex = 0;
+            if(nameIndex < CNames.GetLength(0)) {
                 do {
-                    if(kdgv.Columns.Contains(CNames[num])) {            //if the Columns has the CName
-                        kdgv.Columns[CNames[num]].HeaderText = HNames[num];  //set the same name as the HName
+                    if(kdgv.Columns.Contains(CNames[nameIndex])) {            //if the Columns has the CName
+                        kdgv.Columns[CNames[nameIndex]].HeaderText = HNames[nameIndex];  //set the same name as the HName
                         re++;
                     }
                 }
-                while(++num < CNames.GetLength(0));
+                while(++nameIndex < CNames.GetLength(0));
             }
             return re;
         }
