@@ -23,8 +23,8 @@ public class DBConn : Conn, IDisposable
 		// assemblies. It reads rows by moving binding positions, so the Filter and Position of
 		// bsBauGeo and bsBauBau are changed on return.
 		bsBauGeo.Filter = "BaugruppeID=" + bID;
-		var loopTo = bsBauGeo.Count;
-		for (int i = 0; i < loopTo; i++)
+		var geoLinkCount = bsBauGeo.Count;
+		for (int i = 0; i < geoLinkCount; i++)
 		{
 			bsBauGeo.Position = i;
 			DataRow rowBGeo = ((DataRowView)bsBauGeo.Current).Row;
@@ -39,8 +39,8 @@ public class DBConn : Conn, IDisposable
 		bsBauBau.Filter = "BaugruppeIDParent=" + bID;
 		// The count is taken once, before any recursion. Nested calls refilter the same binding
 		// source, so a live Count would read the child's rows.
-		var loopTo1 = bsBauBau.Count;
-		for (int j = 0; j < loopTo1; j++)
+		var childCount = bsBauBau.Count;
+		for (int j = 0; j < childCount; j++)
 		{
 			bsBauBau.Position = j;
 			string bBID = ((DataRowView)bsBauBau.Current).Row["BaugruppeIDChild"].ToString();
@@ -59,8 +59,7 @@ public class DBConn : Conn, IDisposable
 		DataTable tBauGeo = GetTable("BaugruppeHatGeometrie");
 		DataRow[] RowBauGeo = tBauGeo.Select("BaugruppeID=" + bID, "GeometrieID ASC");
 		DataTable tGeo = GetTable("Geometrie");
-		var loopTo = RowBauGeo.Length;
-		for (int i = 0; i < loopTo; i++)
+		for (int i = 0; i < RowBauGeo.Length; i++)
 		{
 			if (tGeo.Select("GeometrieID=" + RowBauGeo[i]["GeometrieID"].ToString()).Length < 1)
 			{
@@ -70,8 +69,7 @@ public class DBConn : Conn, IDisposable
 
 		DataTable tBauBau = GetTable("BaugruppeHatBaugruppe");
 		DataRow[] RowBauBau = tBauBau.Select("BaugruppeIDParent=" + bID, "BaugruppeIDChild ASC");
-		var loopTo1 = RowBauBau.Length;
-		for (int j = 0; j < loopTo1; j++)
+		for (int j = 0; j < RowBauBau.Length; j++)
 			TLoadBauGeometrie(RowBauBau[j]["BaugruppeIDChild"].ToString());
 	}
 	/// <summary>
@@ -149,8 +147,8 @@ public class DBConn : Conn, IDisposable
 	public void LoadGeometrie(string ObjektID)
 	{
 		bsObjBau.Filter = "ObjektID=" + ObjektID;
-		var loopTo = bsObjBau.Count;
-		for (int i = 0; i < loopTo; i++)
+		var assemblyCount = bsObjBau.Count;
+		for (int i = 0; i < assemblyCount; i++)
 		{
 			bsObjBau.Position = i;
 			DataRow rowOBau = ((DataRowView)bsObjBau.Current).Row;
@@ -167,15 +165,13 @@ public class DBConn : Conn, IDisposable
 	public void TLoadGeometrie(string ObjektID)
 	{
 		DataRow[] RowObjBau = GetTable("ObjektHatBaugruppe").Select("ObjektID=" + ObjektID, "BaugruppeID ASC");
-		var loopTo = RowObjBau.Length;
-		for (int i = 0; i < loopTo; i++)
+		for (int i = 0; i < RowObjBau.Length; i++)
 		{
 			string bID = RowObjBau[i]["BaugruppeID"].ToString();
 			DataTable tBauGeo = GetTable("BaugruppeHatGeometrie");
 			DataRow[] RowBauGeo = tBauGeo.Select("BaugruppeID=" + bID, "GeometrieID ASC");
 			DataTable tGeo = GetTable("Geometrie");
-			var loopTo1 = RowBauGeo.Length;
-			for (int j = 0; j < loopTo1; j++)
+			for (int j = 0; j < RowBauGeo.Length; j++)
 			{
 				if (tGeo.Select("GeometrieID=" + RowBauGeo[j]["GeometrieID"].ToString()).Length < 1)
 				{
@@ -185,8 +181,7 @@ public class DBConn : Conn, IDisposable
 
 			DataTable tBauBau = GetTable("BaugruppeHatBaugruppe");
 			DataRow[] RowBauBau = tBauBau.Select("BaugruppeIDParent=" + bID, "BaugruppeIDChild ASC");
-			var loopTo2 = RowBauBau.Length;
-			for (int k = 0; k < loopTo2; k++)
+			for (int k = 0; k < RowBauBau.Length; k++)
 				TLoadBauGeometrie(RowBauBau[k]["BaugruppeIDChild"].ToString());
 		}
 	}
