@@ -100,10 +100,9 @@ public class WriteVRML
 
     public string WriteDouble(double val)
     {
-        double dVal = val;
         // Current-culture output may use a decimal comma, which VRML does not accept as a
         // separator.
-        return dVal.ToString().Replace(',','.');
+        return val.ToString().Replace(',','.');
     }
 
     public string WriteGlobalTranslation(DataRow dr)
@@ -168,17 +167,11 @@ public class WriteVRML
 
         string erg = "";
         erg += "\nTransform {\n  translation";
-        double val = (double)dr["TranslationX"] * (double)scl;
-        string Sval = val.ToString().Replace(',','.');
-        erg += " " + Sval;
+        erg += " " + ((double)dr["TranslationX"] * scl).ToString().Replace(',','.');
 
-        val = (double)dr["TranslationY"] * (double)scl;
-        Sval = val.ToString().Replace(',','.');
-        erg += " " + Sval;
+        erg += " " + ((double)dr["TranslationY"] * scl).ToString().Replace(',','.');
 
-        val = (double)dr["TranslationZ"] * (double)scl;
-        Sval = val.ToString().Replace(',','.');
-        erg += " " + Sval;
+        erg += " " + ((double)dr["TranslationZ"] * scl).ToString().Replace(',','.');
         erg += "\n  rotation";
         erg += " 1 0 0 " + dr["RotationX"].ToString().Replace(',', '.');
         erg += "\nchildren[\n";
