@@ -12,10 +12,9 @@ namespace DRAMETRO
 
         public FilterClass()
         {
-            string empty = "";
-            FObjectType = empty;
-            FCondition = empty;
-            FArticle = empty;
+            FObjectType = "";
+            FCondition = "";
+            FArticle = "";
         }
 
         private void ReleaseResources()
@@ -30,37 +29,37 @@ namespace DRAMETRO
         /// </summary>
         public string GetFilter()
         {
-            string str = "";
+            string filter = "";
             if (!string.IsNullOrEmpty(FCondition))
             {
-                str += string.Concat("(", FCondition, ")");
+                filter += string.Concat("(", FCondition, ")");
             }
             if (!string.IsNullOrEmpty(FObjectType))
             {
                 // AND goes in only after an earlier clause, so the result never starts with AND.
-                if (!string.IsNullOrEmpty(str))
+                if (!string.IsNullOrEmpty(filter))
                 {
-                    str += string.Concat(" AND (" + FObjectType + ")");
+                    filter += " AND (" + FObjectType + ")";
                 }
                 else
                 {
-                    str += string.Concat("(" + FObjectType + ")");
+                    filter += "(" + FObjectType + ")";
                 }
             }
             if (!string.IsNullOrEmpty(FArticle))
             {
-                if (!string.IsNullOrEmpty(str))
+                if (!string.IsNullOrEmpty(filter))
                 {
-                    str += string.Concat(" AND (" + FArticle + ")");
+                    filter += " AND (" + FArticle + ")";
                 }
                 else
                 {
-                    str += string.Concat("(" + FArticle + ")");
+                    filter += "(" + FArticle + ")";
                 }
             }
-            if (!string.IsNullOrEmpty(str))
+            if (!string.IsNullOrEmpty(filter))
             {
-                return string.Concat("(" + str + ")");
+                return "(" + filter + ")";
             }
             return "";
         }
