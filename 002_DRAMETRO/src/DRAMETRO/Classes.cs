@@ -122,9 +122,8 @@ namespace DRAMETRO
             path = pathe;
             // The thread is created here but does not start until ThStart. As a background thread,
             // it does not keep the process alive.
-            Thread thread = new Thread(new ThreadStart(ThGeoThread));
-            trd = thread;
-            thread.IsBackground = true;
+            trd = new Thread(new ThreadStart(ThGeoThread));
+            trd.IsBackground = true;
         }
 
         private void ReleaseThread()
@@ -162,21 +161,21 @@ namespace DRAMETRO
             if (!endThread)
             {
                 stopThread = true;
-                int length = 0;
+                int sleepCount = 0;
                 if (!Threadstopped)
                 {
                     // Waits up to 1000 × 10 ms, about 10 s, for Threadstopped. If it times out,
                     // the stop request is withdrawn.
-                    while (length < 1000)
+                    while (sleepCount < 1000)
                     {
                         Thread.Sleep(10);
-                        length++;
+                        sleepCount++;
                         if (Threadstopped)
                         {
                             break;
                         }
                     }
-                    if (length > 999)
+                    if (sleepCount > 999)
                     {
                         stopThread = false;
                     }
@@ -199,15 +198,15 @@ namespace DRAMETRO
         {
             endThread = true;
             stopThread = false;
-            int length = 0;
+            int sleepCount = 0;
             try
             {
                 // Gives the thread up to 100 × 10 ms, about 1 s, to exit before aborting it. Any
                 // exception is swallowed, so ThEnd and Dispose do not throw.
-                while (trd.IsAlive && length < 100)
+                while (trd.IsAlive && sleepCount < 100)
                 {
                     Thread.Sleep(10);
-                    length++;
+                    sleepCount++;
                 }
                 trd.Abort();
             }
