@@ -156,16 +156,16 @@ namespace DRAMETRO {
         /// </summary>
         public unsafe void ConvertTo3DS(string vrml, string threeds) {
             if(this.At3DDLLloaded != 0) {
-                System.IntPtr ptr;
+                System.IntPtr threedsPtr;
 
-                System.IntPtr ptr2 = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(vrml);
-                Module1.At3d_Read(18, ((sbyte*)(ptr2.ToPointer())), 1);
-                System.Runtime.InteropServices.Marshal.FreeHGlobal(ptr2);
+                System.IntPtr vrmlPtr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(vrml);
+                Module1.At3d_Read(18, ((sbyte*)(vrmlPtr.ToPointer())), 1);
+                System.Runtime.InteropServices.Marshal.FreeHGlobal(vrmlPtr);
                 Module1.At3d_WriteFlag(93, 0);
                 Module1.At3d_MergeObjects(157);
-                ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(threeds);
-                Module1.At3d_Write(8, ((sbyte*)(ptr.ToPointer())), 1);
-                System.Runtime.InteropServices.Marshal.FreeHGlobal(ptr);
+                threedsPtr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(threeds);
+                Module1.At3d_Write(8, ((sbyte*)(threedsPtr.ToPointer())), 1);
+                System.Runtime.InteropServices.Marshal.FreeHGlobal(threedsPtr);
             }
             return;
         }
@@ -184,11 +184,11 @@ namespace DRAMETRO {
                 Module1.At3d_WriteFlag(78, 0);
                 Module1.At3d_WriteFlag(82, 0);
                 Module1.At3d_Size(50, 50);
-                System.IntPtr ptr;
+                System.IntPtr bmpPtr;
 
-                System.IntPtr ptr2 = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(vrml);
-                Module1.At3d_Read(18, ((sbyte*)(ptr2.ToPointer())), 1);
-                System.Runtime.InteropServices.Marshal.FreeHGlobal(ptr2);
+                System.IntPtr vrmlPtr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(vrml);
+                Module1.At3d_Read(18, ((sbyte*)(vrmlPtr.ToPointer())), 1);
+                System.Runtime.InteropServices.Marshal.FreeHGlobal(vrmlPtr);
                 // Each change here is undone after writing: the opposite rotation and four ZoomOut
                 // calls match this rotation and four ZoomIn calls. Keep them paired, or the shared
                 // view stays turned and zoomed.
@@ -199,9 +199,9 @@ namespace DRAMETRO {
                 Module1.At3d_ZoomIn();
                 Module1.At3d_WriteFlag(93, 0);
                 Module1.At3d_MergeObjects(157);
-                ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(path);
-                Module1.At3d_Write(18, ((sbyte*)(ptr.ToPointer())), 1000);
-                System.Runtime.InteropServices.Marshal.FreeHGlobal(ptr);
+                bmpPtr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(path);
+                Module1.At3d_Write(18, ((sbyte*)(bmpPtr.ToPointer())), 1000);
+                System.Runtime.InteropServices.Marshal.FreeHGlobal(bmpPtr);
                 Module1.At3d_RotateCamera(1, -45, -45, 45);
                 Module1.At3d_ZoomOut();
                 Module1.At3d_ZoomOut();
