@@ -101,12 +101,11 @@ namespace CADConn2006
 		{acadApp =(AcadApplication)Marshal.GetActiveObject("AutoCAD.Application");
 			AcadState aState=acadApp.GetAcadState();
 			AcadDocument doc= acadApp.Documents.Item(0);
-			double zx1=x;double zy1=y;double zz1=z;
 			// Decimal commas become dots, so 1,5 in a comma-decimal culture is sent as 1.5.
 			// Otherwise the comma would be read as a coordinate separator. The displacement runs
 			// from 0,0,0 to x,y,z.
-			string Move_Comm="_Move _all  0,0,0 "+zx1.ToString().Replace(',','.')+","  +zy1.ToString().Replace(',','.')
-				+","+zz1.ToString().Replace(',','.')+" "+"\x001b";
+			string Move_Comm="_Move _all  0,0,0 "+x.ToString().Replace(',','.')+","  +y.ToString().Replace(',','.')
+				+","+z.ToString().Replace(',','.')+" "+"\x001b";
 			while(!aState.IsQuiescent);	doc.SendCommand(Move_Comm);
 			while(!aState.IsQuiescent);
 			doc.SendCommand("_oops ");
@@ -117,12 +116,11 @@ namespace CADConn2006
 		{double[] zret;acadApp =(AcadApplication)Marshal.GetActiveObject("AutoCAD.Application");
 			AcadState aState=acadApp.GetAcadState();
 			AcadDocument doc= acadApp.Documents.Item(0);
-			object getpoint=null;zret=new double[3];
+			zret=new double[3];
 			AcadUtility utility =doc.Utility;
 			while(!aState.IsQuiescent);
 			// If the pick fails with a COMException, the zero-filled array of three is returned.
-			try{	getpoint = utility.GetPoint(Type.Missing, "Select Point");
-					zret=(double[])getpoint;
+			try{	zret=(double[])utility.GetPoint(Type.Missing, "Select Point");
 				}
 			catch(COMException)
 			{}
