@@ -88,12 +88,12 @@ namespace CADConn2006
 			while(!aState.IsQuiescent);
 			Send_Command(cmd);
 			while(!aState.IsQuiescent);
-			string er;
-			er="\x001b\x001b(c:3dsin 0 1 3 \"";
-			er+=dir.Replace('\\','/');
-			er+="\") ";
+			string comm;
+			comm="\x001b\x001b(c:3dsin 0 1 3 \"";
+			comm+=dir.Replace('\\','/');
+			comm+="\") ";
 			while(!aState.IsQuiescent);
-			Send_Command(er);
+			Send_Command(comm);
 			while(!aState.IsQuiescent);
 			}
 
