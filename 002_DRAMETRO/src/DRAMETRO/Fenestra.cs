@@ -1023,14 +1023,13 @@ namespace DRAMETRO
 		private void kryptonDataGridView1_SelectionChanged(object sender, EventArgs e)
 		{
 			DataGridViewSelectedRowCollection selectedRows;
-			string text;
+			string group;
 			StreamReader streamReader;
-			string str;
-			string text2;
-			int num;
-			string strA;
-			string text3;
-			bool flag2;
+			string line;
+			string material;
+			int groupIndex;
+			string sizeType;
+			bool variationsDone;
 			string path;
 			if(!kryptonDataGridView1Change)
 			{
@@ -1079,90 +1078,88 @@ namespace DRAMETRO
 					{
 						if(Global.useMV || Global.useSV)
 						{
-							int num2;
-							string text4;
+							int previousSize;
+							string sizeValue;
 							string objektID = selectedRows[0].Cells["colObjectID"].Value.ToString();
 							path = CachePath + this.DBShort + "_" + objektID + ".wrl";
 							if(File.Exists(path))
 							{
 								streamReader = File.OpenText(path);
 								streamReader.ReadLine();
-								str = streamReader.ReadLine();
-								if((str != null) && str.StartsWith("#Variations: "))
+								line = streamReader.ReadLine();
+								if((line != null) && line.StartsWith("#Variations: "))
 								{
-									str = str.Replace("#Variations: ", "");
-									if(str != "0")
+									line = line.Replace("#Variations: ", "");
+									if(line != "0")
 									{
-										flag2 = false;
-										str = streamReader.ReadLine();
-										while((str != null) && !flag2)
+										variationsDone = false;
+										line = streamReader.ReadLine();
+										while((line != null) && !variationsDone)
 										{
-											if(str.Contains("#EndVar"))
+											if(line.Contains("#EndVar"))
 											{
-												flag2 = true;
+												variationsDone = true;
 											}else
 											{
-												if(str.StartsWith("#Size1: ") && Global.useSV)
+												if(line.StartsWith("#Size1: ") && Global.useSV)
 												{
-													strA = str.Replace("#Size1: ", "");
-													str = streamReader.ReadLine();
-													if(str.StartsWith("#Size2: "))
+													sizeType = line.Replace("#Size1: ", "");
+													line = streamReader.ReadLine();
+													if(line.StartsWith("#Size2: "))
 													{
-														text4 = str.Replace("#Size2: ", "");
-														ActObject.adopt_svar(int.Parse(text4), strA);
-														num2 = kTBSize.Value;
-														str = streamReader.ReadLine();
-														if(str.StartsWith("#Size3: "))
+														sizeValue = line.Replace("#Size2: ", "");
+														ActObject.adopt_svar(int.Parse(sizeValue), sizeType);
+														previousSize = kTBSize.Value;
+														line = streamReader.ReadLine();
+														if(line.StartsWith("#Size3: "))
 														{
-															text3 = str.Replace("#Size3: ", "");
-															str = streamReader.ReadLine();
+															line = streamReader.ReadLine();
 														}
-														if(str.StartsWith("#Size4: "))
+														if(line.StartsWith("#Size4: "))
 														{
-															text3 = str.Replace("#Size4: ", "");
-															str = streamReader.ReadLine();
+															line = streamReader.ReadLine();
 														}
 														try
 														{
-															kTBSize.Value = int.Parse(text4);
+															kTBSize.Value = int.Parse(sizeValue);
 														}
 														catch(System.Exception)
 														{
-															kTBSize.Value = num2;
+															kTBSize.Value = previousSize;
 														}
-														tbSize.Text = text4;
+														tbSize.Text = sizeValue;
 														continue;
 													}
-												}else if(str.StartsWith("#Mat1: ") && Global.useMV)
+												}else if(line.StartsWith("#Mat1: ") && Global.useMV)
 												{
-													text = str.Replace("#Mat1: ", "");
-													str = streamReader.ReadLine();
-													if(str.StartsWith("#Mat2: "))
+													group = line.Replace("#Mat1: ", "");
+													line = streamReader.ReadLine();
+													if(line.StartsWith("#Mat2: "))
 													{
-														text2 = str.Replace("#Mat2: ", "");
-														num = GGrouplist.IndexOf(text);
-														if(num > -1)
+														material = line.Replace("#Mat2: ", "");
+														groupIndex = GGrouplist.IndexOf(group);
+														if(groupIndex > -1)
 														{
-															ActObject.set_mvar(text, lbMVarGoal.Items[num].ToString(), false);
-															lbMVarGoal.Items.RemoveAt(num);
-															GGrouplist.RemoveAt(num);
+															ActObject.set_mvar(group, lbMVarGoal.Items[groupIndex].ToString(), false);
+															lbMVarGoal.Items.RemoveAt(groupIndex);
+															GGrouplist.RemoveAt(groupIndex);
 														}
-														GGrouplist.Add(text);
-														lbMVarGoal.Items.Add(text2);
-														if(string.Equals(ARM.GetString("sOriginal", ACI), text2))
+														GGrouplist.Add(group);
+														lbMVarGoal.Items.Add(material);
+														if(string.Equals(ARM.GetString("sOriginal", ACI), material))
 														{
-															this.ActObject.adopt_mvarS(ref con, text);
+															this.ActObject.adopt_mvarS(ref con, group);
 														}else
 														{
-															this.ActObject.set_mvar(text, text2, true);
+															this.ActObject.set_mvar(group, material, true);
 															this.ActObject.adopt_mvar(ref con);
 														}
 													}
-												}else if(!string.IsNullOrEmpty(str))
+												}else if(!string.IsNullOrEmpty(line))
 												{
-													flag2 = true;
+													variationsDone = true;
 												}
-												str = streamReader.ReadLine();
+												line = streamReader.ReadLine();
 											}
 										}
 									}
