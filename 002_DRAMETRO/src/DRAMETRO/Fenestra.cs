@@ -1203,27 +1203,21 @@ namespace DRAMETRO
 		
 		private void PlaceInAL()
 		{
-			string text2;
+			string command;
 			Process process;
-			Process obj;
-			string text;
-			int aLVersion;
+			Process showIdsProcess;
+			string installPath;
 			string path;
 			StreamWriter streamWriter;
-			Exception ex;
-			string text3;
-			RegistryKey registryKey;
-			RegistryKey registryKey2;
-			RegistryKey registryKey3 = null;
-			text = null;
-			text3 = null;
-			registryKey = null;
-			ex = null;
-			obj = null;
+			string archlineExe;
+			RegistryKey interfaceKey;
+			RegistryKey appPathKey = null;
+			installPath = null;
+			archlineExe = null;
+			showIdsProcess = null;
 			process = null;
 			if(File.Exists(this.ThreeDSFile))
 			{
-				double height;
 				if(ALVersion < 2013)
 				{
 					path = Environment.GetEnvironmentVariable("TEMP") + "\\ALItems.txt";
@@ -1232,36 +1226,28 @@ namespace DRAMETRO
 						File.Delete(path);
 					}
 					streamWriter = File.CreateText(path);
-					text2 = "";
-					aLVersion = ALVersion;
-					if(aLVersion < 2007)
+					command = "";
+					if(ALVersion < 2007)
 					{
-						height = posHeight;
-						text2 = "#cancel #MERGE #DELTA #MAVP \"" + ThreeDSFile + "\" " + height.ToString();
-					}else if(aLVersion >= 2009 && aLVersion <= 2012)
+						command = "#cancel #MERGE #DELTA #MAVP \"" + ThreeDSFile + "\" " + posHeight.ToString();
+					}else if(ALVersion >= 2009 && ALVersion <= 2012)
 					{
-						height = posHeight;
-						text2 = text2 + "#MERGE #DELTA #olifolder SoltaDor.oli #allwindow \"" + ThreeDSFile + "\" " + height.ToString();
+						command = command + "#MERGE #DELTA #olifolder SoltaDor.oli #allwindow \"" + ThreeDSFile + "\" " + posHeight.ToString();
 					}else
 					{
-						height = posHeight;
-						text2 = text2 + "#MERGE #DELTA #allwindow \"" + ThreeDSFile + "\" " + height.ToString();
+						command = command + "#MERGE #DELTA #allwindow \"" + ThreeDSFile + "\" " + posHeight.ToString();
 					}
-					streamWriter.WriteLine(text2);
+					streamWriter.WriteLine(command);
 					streamWriter.Close();
 					try
 					{
-						int registryVersion;
-						registryVersion = ALVersion;
-						registryKey3 = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\App Paths\\ARCHlineXP" + registryVersion.ToString() + ".exe");
-						text = registryKey3.GetValue("Path").ToString();
+						appPathKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\App Paths\\ARCHlineXP" + ALVersion.ToString() + ".exe");
+						installPath = appPathKey.GetValue("Path").ToString();
 						if(ALVersion < 2013)
 						{
-							text += "\\exe\\";
+							installPath += "\\exe\\";
 						}
-						int exeVersion;
-						exeVersion = ALVersion;
-						text3 = text + "ARCHlineXP" + exeVersion.ToString() + ".exe";
+						archlineExe = installPath + "ARCHlineXP" + ALVersion.ToString() + ".exe";
 					}
 					catch(System.Exception)
 					{
@@ -1269,37 +1255,29 @@ namespace DRAMETRO
 						return;
 					}
 				}
-				int switchVersion;
-				switchVersion = ALVersion;
-				SwitchToApplication("ARCHlineXP" + switchVersion.ToString());
+				SwitchToApplication("ARCHlineXP" + ALVersion.ToString());
 				try
 				{
-					double scale;
-					int interfaceVersion;
-					interfaceVersion = ALVersion;
-					registryKey2 = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\CadLine\\ARCHline.XP" + interfaceVersion.ToString() + "\\Interface", true);
-					scale = Global.usedScale;
-					registryKey2.SetValue("General3DImporter_Scale", scale.ToString().Replace(',', '.'), RegistryValueKind.String);
+					interfaceKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\CadLine\\ARCHline.XP" + ALVersion.ToString() + "\\Interface", true);
+					interfaceKey.SetValue("General3DImporter_Scale", Global.usedScale.ToString().Replace(',', '.'), RegistryValueKind.String);
 				}
-				catch(System.Exception ex1)
+				catch(System.Exception ex)
 				{
-					ex = ex1;
 					DebugLog(ex.Message);
 				}
 				try
 				{
 					if(ALVersion >= 2013)
 					{
-						obj = new Process();
-						obj.StartInfo.FileName = Application.StartupPath + "\\ShowIDs.exe";
-						height = posHeight;
-						obj.StartInfo.Arguments = "-i3DS \"" + ThreeDSFile + "\" SoltaDor.oli " + height.ToString();
-						obj.StartInfo.UseShellExecute = false;
-						Process.Start(obj.StartInfo);
+						showIdsProcess = new Process();
+						showIdsProcess.StartInfo.FileName = Application.StartupPath + "\\ShowIDs.exe";
+						showIdsProcess.StartInfo.Arguments = "-i3DS \"" + ThreeDSFile + "\" SoltaDor.oli " + posHeight.ToString();
+						showIdsProcess.StartInfo.UseShellExecute = false;
+						Process.Start(showIdsProcess.StartInfo);
 					}else
 					{
 						process = new Process();
-						process.StartInfo.FileName = text3;
+						process.StartInfo.FileName = archlineExe;
 						process.StartInfo.Arguments = "\"" + Application.StartupPath + "\\ARCHline.ppr\"";
 						process.StartInfo.UseShellExecute = false;
 						Process.Start(process.StartInfo);
