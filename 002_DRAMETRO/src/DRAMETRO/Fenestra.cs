@@ -1295,7 +1295,7 @@ namespace DRAMETRO
 			Process process;
 			string path;
 			process = null;
-			string text;
+			string importCommand;
 			path = "No path found!";
 			RegistryKey sketchupPath = Registry.ClassesRoot.OpenSubKey("SketchUp.Document\\shell\\open\\command");
 			if(sketchupPath != null)
@@ -1316,15 +1316,15 @@ namespace DRAMETRO
 			
 			if((path != "No path found!") && this.SwitchToApplication("SketchUp"))
 			{
-				string text2 = userAppPath + "\\command.rb";
-				StreamWriter streamWriter = File.CreateText(text2);
-				text2 = " \"" + text2 + "\"";
-				DebugLog(text2);
-				text = ThreeDSFile;
-				text = text.Replace("\\", "\\\\");
-				text = "Sketchup.active_model.import \"" + text + "\", false";
-				DebugLog(text);
-				streamWriter.WriteLine(text);
+				string commandFile = userAppPath + "\\command.rb";
+				StreamWriter streamWriter = File.CreateText(commandFile);
+				commandFile = " \"" + commandFile + "\"";
+				DebugLog(commandFile);
+				importCommand = ThreeDSFile;
+				importCommand = importCommand.Replace("\\", "\\\\");
+				importCommand = "Sketchup.active_model.import \"" + importCommand + "\", false";
+				DebugLog(importCommand);
+				streamWriter.WriteLine(importCommand);
 				streamWriter.Close();
 				path = path + "\\Plugins\\SUB.exe";
 				DebugLog(path);
@@ -1333,7 +1333,7 @@ namespace DRAMETRO
 					process = new Process();
 					process.StartInfo.FileName = path;
 					process.StartInfo.UseShellExecute = false;
-					process.StartInfo.Arguments = text2; 
+					process.StartInfo.Arguments = commandFile; 
 					process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
 					Process.Start(process.StartInfo);
 				}
