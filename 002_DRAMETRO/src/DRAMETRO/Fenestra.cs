@@ -3245,24 +3245,24 @@ namespace DRAMETRO
 			{
 				fCheck = false;
 				string ot;
-				int num3;
+				int typeCount;
 				string valueMember;
 				DataRowCollection dataRowCollection;
-				int num;
-				int num2;
+				int clickedIndex;
+				int rowIndex;
 				string otCol;
-				string text;
+				string typeName;
 				ArrayList arrayList;
-				int num6 = 1;
-				num = -1;
+				int checkDelta = 1;
+				clickedIndex = -1;
 				int curIndex = e.Index;
 				if(e.NewValue == CheckState.Unchecked)
 				{
-					num6 = -1;
+					checkDelta = -1;
 				}
-				if(kclbObjectType.CheckedIndices.Count + num6 > 0)
+				if(kclbObjectType.CheckedIndices.Count + checkDelta > 0)
 				{
-					if(num6 + kclbObjectType.CheckedIndices.Count < kclbObjectType.Items.Count)
+					if(checkDelta + kclbObjectType.CheckedIndices.Count < kclbObjectType.Items.Count)
 					{
 						otCol = this.DRAMETRO_DB.Objekt.ObjektTypColumn.ColumnName;
 						valueMember = this.DRAMETRO_DB.ObjektTyp.BezeichnungColumn.ColumnName;
@@ -3270,81 +3270,81 @@ namespace DRAMETRO
 						con.bsObjTyp.Filter = "";
 						dataRowCollection = con.GetTable(this.DRAMETRO_DB.ObjektTyp.TableName).Rows;
 						arrayList = new ArrayList();
-						num3 = 0;
-						num2 = 0;
+						typeCount = 0;
+						rowIndex = 0;
 						if(0 < dataRowCollection.Count)
 						{
 							do
 							{
-								text = dataRowCollection[num2][valueMember].ToString();
-								arrayList.Add(text);
-								if(this.kclbObjectType.Items.IndexOf(text) != curIndex)
+								typeName = dataRowCollection[rowIndex][valueMember].ToString();
+								arrayList.Add(typeName);
+								if(this.kclbObjectType.Items.IndexOf(typeName) != curIndex)
 								{
-									if(this.kclbObjectType.CheckedItems.Contains(text))
+									if(this.kclbObjectType.CheckedItems.Contains(typeName))
 									{
-										if(num3 == 0)
+										if(typeCount == 0)
 										{
-											ot += dataRowCollection[num2][otCol];
-											num3 = 1;
+											ot += dataRowCollection[rowIndex][otCol];
+											typeCount = 1;
 										} else {
-											ot += ", " + dataRowCollection[num2][otCol];
-											num3++;
+											ot += ", " + dataRowCollection[rowIndex][otCol];
+											typeCount++;
 										}
 									}
 								} else {
-									num = this.kclbObjectType.Items.IndexOf(text);
+									clickedIndex = this.kclbObjectType.Items.IndexOf(typeName);
 									if(e.NewValue == CheckState.Checked)
 									{
-										if(num3 == 0)
+										if(typeCount == 0)
 										{
-											ot += dataRowCollection[num2][otCol];
-											num3 = 1;
+											ot += dataRowCollection[rowIndex][otCol];
+											typeCount = 1;
 										} else {
-											ot += ", " + dataRowCollection[num2][otCol];
-											num3++;
+											ot += ", " + dataRowCollection[rowIndex][otCol];
+											typeCount++;
 										}
 									}
 								}
-								num2++;
-							} while(num2 < dataRowCollection.Count);
-							if(num >= 0 && num < dataRowCollection.Count)
+								rowIndex++;
+							} while(rowIndex < dataRowCollection.Count);
+							if(clickedIndex >= 0 && clickedIndex < dataRowCollection.Count)
 							{
 								if(Control.ModifierKeys == Keys.Shift)
 								{
-									int num7 = this.lastChecked;
-									if(num < num7)
+									int previousChecked = this.lastChecked;
+									if(clickedIndex < previousChecked)
 									{
-										int num5 = num;
+										int itemIndex = clickedIndex;
 										do
 										{
-											this.kclbObjectType.SetItemChecked(num5, true);
-											text = this.kclbObjectType.Items[num5].ToString();
-											text = dataRowCollection[arrayList.IndexOf(text)][otCol].ToString();
-											ot += ", " + text;
-											num3++;
-											num5++;
-										} while(num5 <= this.lastChecked);
+											this.kclbObjectType.SetItemChecked(itemIndex, true);
+											typeName = this.kclbObjectType.Items[itemIndex].ToString();
+											typeName = dataRowCollection[arrayList.IndexOf(typeName)][otCol].ToString();
+											ot += ", " + typeName;
+											typeCount++;
+											itemIndex++;
+										} while(itemIndex <= this.lastChecked);
 									} else {
-										int num8 = num7;
-										if(num8 <= num)
+										int itemIndex = previousChecked;
+										if(itemIndex <= clickedIndex)
 										{
-											num3 = num - num8 + num3 + 1;
+											typeCount = clickedIndex - itemIndex + typeCount + 1;
 											do
 											{
-												this.kclbObjectType.SetItemChecked(num8, true);
-												text = this.kclbObjectType.Items[num8].ToString();
-												text = dataRowCollection[arrayList.IndexOf(text)][otCol].ToString();
-												ot += ", " + text;
-												num8++;
-											} while(num8 <= num);
+												this.kclbObjectType.SetItemChecked(itemIndex, true);
+												typeName = this.kclbObjectType.Items[itemIndex].ToString();
+												typeName = dataRowCollection[arrayList.IndexOf(typeName)][otCol].ToString();
+												ot += ", " + typeName;
+												itemIndex++;
+											} while(itemIndex <= clickedIndex);
 										}
 									}
 								}
-								this.lastChecked = num;
+								this.lastChecked = clickedIndex;
 							}
 						}
 						ot += "))";
-						if(num3 > 0)
+						if(typeCount > 0)
 						{
 							this.filt.SetOT(ot);
 						} else {
