@@ -3372,14 +3372,14 @@ namespace DRAMETRO
 		
 		private void VcbMVar_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			bool flag;
+			bool previousStartChange;
 			if(this.cbMVar.Items.Count > 0)
 			{
-				flag = this.lbMVarStartChange;
+				previousStartChange = this.lbMVarStartChange;
 				this.lbMVarStartChange = true;
 				this.lbMVarStartPreview = false;
 				this.ActObject.fillMVList(ARM.GetString("sOriginal", ACI), ref this.lbMVarStart, this.cbMVar.Items[this.cbMVar.SelectedIndex].ToString(), true);
-				this.lbMVarStartChange = flag;
+				this.lbMVarStartChange = previousStartChange;
 				this.lbMVarStartPreview = true;
 				if(this.lbMVarStart.Items.Count > 0)
 				{
@@ -3399,15 +3399,15 @@ namespace DRAMETRO
             if (curValue >= 0)
             {
                 string mvar = cbMVar.Text;
-                string str = lbMVarStart.Items[curValue].ToString();
-                int num = GGrouplist.IndexOf(mvar);
+                string material = lbMVarStart.Items[curValue].ToString();
+                int groupIndex = GGrouplist.IndexOf(mvar);
 
-                if (num > -1)
+                if (groupIndex > -1)
                 {
-                    ActObject.set_mvar(mvar, lbMVarGoal.Items[num].ToString(), false);
-                    lbMVarStart.Items.Add(lbMVarGoal.Items[num]);
-                    lbMVarGoal.Items.RemoveAt(num);
-                    GGrouplist.RemoveAt(num);
+                    ActObject.set_mvar(mvar, lbMVarGoal.Items[groupIndex].ToString(), false);
+                    lbMVarStart.Items.Add(lbMVarGoal.Items[groupIndex]);
+                    lbMVarGoal.Items.RemoveAt(groupIndex);
+                    GGrouplist.RemoveAt(groupIndex);
                 }
 
                 GGrouplist.Add(mvar);
@@ -3424,7 +3424,7 @@ namespace DRAMETRO
                 lbMVarStart.SelectedIndex = curValue;
                 lbMVarStartChange = false;
 
-                ActObject.set_mvar(mvar, str, true);
+                ActObject.set_mvar(mvar, material, true);
 
                 ActObject.adopt_mvar(ref con);
 
@@ -3440,28 +3440,28 @@ namespace DRAMETRO
 		{
             lbMVarStartPreview = false;
 
-            int num = lbMVarGoal.SelectedIndex;
+            int goalIndex = lbMVarGoal.SelectedIndex;
 
-            if (num >= 0)
+            if (goalIndex >= 0)
             {
                 string remove;
-                string MVar = GGrouplist[num];
+                string mvar = GGrouplist[goalIndex];
 
-                remove = lbMVarGoal.Items[num].ToString();
+                remove = lbMVarGoal.Items[goalIndex].ToString();
 
-                lbMVarStart.Items.Add(lbMVarGoal.Items[num]);
-                lbMVarGoal.Items.RemoveAt(num);
-                GGrouplist.RemoveAt(num);
-                num -= 1;
+                lbMVarStart.Items.Add(lbMVarGoal.Items[goalIndex]);
+                lbMVarGoal.Items.RemoveAt(goalIndex);
+                GGrouplist.RemoveAt(goalIndex);
+                goalIndex -= 1;
 
-                if (num < -1)
+                if (goalIndex < -1)
                 {
-                    num = -1;
+                    goalIndex = -1;
                 }
 
-                lbMVarGoal.SelectedIndex = num;
+                lbMVarGoal.SelectedIndex = goalIndex;
 
-                ActObject.set_mvar(MVar, remove, false);
+                ActObject.set_mvar(mvar, remove, false);
                 ActObject.adopt_mvar(ref con);
 
                 Global.matChange = true;
@@ -3561,28 +3561,28 @@ namespace DRAMETRO
 		{
 			if(!this.lbMVarStartChange)
 			{
-				int num;
+				int groupIndex;
 				string mvar;
 				int selectedIndex = this.lbMVarStart.SelectedIndex;
 				if(selectedIndex >= 0)
 				{
 					mvar = this.cbMVar.Text;
-					string str = this.lbMVarStart.Items[selectedIndex].ToString();
-					num = this.GGrouplist.IndexOf(mvar);
-					if(num > -1)
+					string material = this.lbMVarStart.Items[selectedIndex].ToString();
+					groupIndex = this.GGrouplist.IndexOf(mvar);
+					if(groupIndex > -1)
 					{
-						this.ActObject.set_mvar(mvar, this.lbMVarGoal.Items[num].ToString(), false);
-						this.lbMVarGoal.Items.RemoveAt(num);
-						this.GGrouplist.RemoveAt(num);
+						this.ActObject.set_mvar(mvar, this.lbMVarGoal.Items[groupIndex].ToString(), false);
+						this.lbMVarGoal.Items.RemoveAt(groupIndex);
+						this.GGrouplist.RemoveAt(groupIndex);
 					}
 					this.GGrouplist.Add(mvar);
 					this.lbMVarGoal.Items.Add(this.lbMVarStart.Items[selectedIndex]);
-					if(string.Equals(ARM.GetString("sOriginal", ACI), str))
+					if(string.Equals(ARM.GetString("sOriginal", ACI), material))
 					{
 						this.ActObject.adopt_mvarS(ref con, mvar);
 					}else
 					{
-						this.ActObject.set_mvar(mvar, str, true);
+						this.ActObject.set_mvar(mvar, material, true);
 						this.ActObject.adopt_mvar(ref con);
 					}
 					if(this.lbMVarStartPreview)
