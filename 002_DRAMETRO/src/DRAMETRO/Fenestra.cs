@@ -2845,8 +2845,8 @@ namespace DRAMETRO
 
 		private void me_aboutToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			AboutDlg obj = new AboutDlg();
-			obj.ShowDialog();
+			AboutDlg aboutDlg = new AboutDlg();
+			aboutDlg.ShowDialog();
 		}
 		#endregion
 
@@ -2922,12 +2922,12 @@ namespace DRAMETRO
 		{
 			this.lbMVarStartPreview = false;
 			this.Preview_Show(false, true, true, false, false);
-			bool flag = this.lbMVarStartChange;
+			bool previousStartChange = this.lbMVarStartChange;
 			this.lbMVarStartChange = true;
 			this.lbMVarStart.Items.Clear();
 			this.cbMVar.Text = "";
 			this.ActObject.fillMVCBox(ref this.cbMVar, true);
-			this.lbMVarStartChange = flag;
+			this.lbMVarStartChange = previousStartChange;
 			if(this.cbMVar.Items.Count > 0)
 			{
 				this.cbMVar.SelectedIndex = 0;
@@ -3138,9 +3138,9 @@ namespace DRAMETRO
 		private void FClick(object sender, EventArgs e)
 		{
 			string conFieldName;
-			bool flag;
+			bool previousAutoPreview;
 			string condition;
-			flag = this.autoPreview;
+			previousAutoPreview = this.autoPreview;
 			this.autoPreview = false;
 			conFieldName = this.GetColumnNameFromFilterBox(this.FilterBox.SelectedIndex);
 			try
@@ -3188,7 +3188,7 @@ namespace DRAMETRO
 			{
 				MessageBox.Show("Syntax: " + syntaxErrorException.Message, ARM.GetString("sErrorCaption", ACI), MessageBoxButtons.OK);
 			}
-			this.autoPreview = flag;
+			this.autoPreview = previousAutoPreview;
 			this.kryptonDataGridView1_SelectionChanged(this, e);
 		}
 
@@ -3204,14 +3204,14 @@ namespace DRAMETRO
 		private void btSelAll_Click(object sender, EventArgs e)
 		{
 			this.fCheck = false;
-			int num = 0;
+			int itemIndex = 0;
 			if(0 < this.kclbObjectType.Items.Count - 1)
 			{
 				do
 				{
-					this.kclbObjectType.SetItemChecked(num, true);
-					num++;
-				} while(num < this.kclbObjectType.Items.Count - 1);
+					this.kclbObjectType.SetItemChecked(itemIndex, true);
+					itemIndex++;
+				} while(itemIndex < this.kclbObjectType.Items.Count - 1);
 			}
 			this.kclbObjectType.SetItemChecked(this.kclbObjectType.Items.Count - 1, false);
 			this.fCheck = true;
@@ -3223,14 +3223,14 @@ namespace DRAMETRO
 		private void btSellNone_Click(object sender, EventArgs e)
 		{
 			this.fCheck = false;
-			int num = 0;
+			int itemIndex = 0;
 			if(0 < this.kclbObjectType.Items.Count - 1)
 			{
 				do
 				{
-					this.kclbObjectType.SetItemChecked(num, false);
-					num++;
-				} while(num < this.kclbObjectType.Items.Count - 1);
+					this.kclbObjectType.SetItemChecked(itemIndex, false);
+					itemIndex++;
+				} while(itemIndex < this.kclbObjectType.Items.Count - 1);
 			}
 			this.kclbObjectType.SetItemChecked(this.kclbObjectType.Items.Count - 1, true);
 			this.fCheck = true;
