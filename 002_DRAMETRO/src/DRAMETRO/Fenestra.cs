@@ -2672,7 +2672,6 @@ namespace DRAMETRO
 		private void me_btOpenDB_Click(object sender, EventArgs e)
 		{
 			ChooseDB chooseDB;
-			ConfigurationErrorsException ex = null;
 			chooseDB = new ChooseDB(false);
 			chooseDB.ShowDialog();
 			if (chooseDB.DB != "CANCEL")
@@ -2691,8 +2690,8 @@ namespace DRAMETRO
 					this.conf.s_DBType = "Access";
 				}else
 				{
-					ConnectionStringSettings connectionStringSettings2 = new ConnectionStringSettings("VB_GEOConnectionString", "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + chooseDB.DB.Replace('\\', '/'));
-					this.conf.s_ConnectionString = connectionStringSettings2.ConnectionString;
+					ConnectionStringSettings connectionStringSettings = new ConnectionStringSettings("VB_GEOConnectionString", "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + chooseDB.DB.Replace('\\', '/'));
+					this.conf.s_ConnectionString = connectionStringSettings.ConnectionString;
 					this.conf.s_DBType = "Excel";
 				}
 				this.conf.s_LUO = 0;
@@ -2700,9 +2699,8 @@ namespace DRAMETRO
 				{
 					this.config.Save(ConfigurationSaveMode.Modified);
 				}
-				catch(ConfigurationErrorsException ex2)
+				catch(ConfigurationErrorsException ex)
 				{
-					ex = ex2;
 					MessageBox.Show((ex.InnerException ?? ex).Message);
 				}
 				if(!Global.starting)
@@ -2731,7 +2729,7 @@ namespace DRAMETRO
 
 		private void me_btAutoPrev_Click(object sender, EventArgs e)
 		{
-			this.automatischeVorschauToolStripMenuItem.Checked = ((!this.automatischeVorschauToolStripMenuItem.Checked) ? true : false);
+			this.automatischeVorschauToolStripMenuItem.Checked = !this.automatischeVorschauToolStripMenuItem.Checked;
 			this.autoPreview = this.automatischeVorschauToolStripMenuItem.Checked;
 		}
 
@@ -2752,7 +2750,7 @@ namespace DRAMETRO
 
 		private void me_btAutoCreate_Click(object sender, EventArgs e)
 		{
-			this.miAutoCreateThumbs.Checked = ((!this.miAutoCreateThumbs.Checked) ? true : false);
+			this.miAutoCreateThumbs.Checked = !this.miAutoCreateThumbs.Checked;
 		}
 
 		private void me_AEVersion2006_Click(object sender, EventArgs e)
@@ -2797,9 +2795,7 @@ namespace DRAMETRO
 
 		private void me_btmiLanguage_TextChanged(object sender, EventArgs e)
 		{
-			Languages languages;
-			languages = (Languages)this.miLanguage.SelectedItem;
-			this.choosenLanguage = languages.cultureName;
+			this.choosenLanguage = ((Languages)this.miLanguage.SelectedItem).cultureName;
 			if(!Global.starting)
 			{
 				if(MessageBox.Show(ARM.GetString("sRestartQuestion", ACI), "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
