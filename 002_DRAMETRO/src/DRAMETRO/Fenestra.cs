@@ -3539,8 +3539,7 @@ namespace DRAMETRO
 
 		private void VkTBSize_ValueChanged(object sender, EventArgs e)
 		{
-			int value = this.kTBSize.Value;
-			this.tbSize.Text = value.ToString();
+			this.tbSize.Text = this.kTBSize.Value.ToString();
 		}
 
 		private void lbMVarStart_Click(object sender, EventArgs e)
