@@ -226,8 +226,7 @@ namespace DRAMETRO
 			int ve;
 			int ie;
 			string text;
-			FileStream sw = null;
-			Exception ex = null;
+			FileStream logStream = null;
 			bool completed = false;
 			try
 			{
@@ -288,13 +287,12 @@ namespace DRAMETRO
 					{
 						try
 						{
-							sw = new FileStream(userAppPath + "\\debug.log", FileMode.Append);
-							Debug.Listeners.Add(new TextWriterTraceListener(sw));
+							logStream = new FileStream(userAppPath + "\\debug.log", FileMode.Append);
+							Debug.Listeners.Add(new TextWriterTraceListener(logStream));
 							Debug.AutoFlush = true;
 						}
-						catch(Exception ex1)
+						catch(Exception ex)
 						{
-							ex = ex1;
 							MessageBox.Show((ex.InnerException ?? ex).Message);
 						}
 					}
@@ -317,10 +315,10 @@ namespace DRAMETRO
 		//clean Up
 		private void DisposeComponents()
 		{
-			IContainer obj = this.components;
-			if (obj != null)
+			IContainer container = this.components;
+			if (container != null)
 			{
-				obj.Dispose();
+				container.Dispose();
 			}
 		}
 
@@ -358,8 +356,7 @@ namespace DRAMETRO
 				Process process = (Process)enumerator.Current;
 				if (process.Id != Process.GetCurrentProcess().Id)
 				{
-					IntPtr zero = process.MainWindowHandle;
-					if (Module1.SetForegroundWindow(zero.ToInt32()) != 0)
+					if (Module1.SetForegroundWindow(process.MainWindowHandle.ToInt32()) != 0)
 					{
 						return true;
 					}
@@ -370,11 +367,9 @@ namespace DRAMETRO
 
 		private void DebugLog(string Message)
 		{
-			DateTime now;
 			if (debug)
 			{
-				now = DateTime.Now;
-				Debug.WriteLine(now.ToString("HH:mm:ss.fffffff") + ": " + Message);
+				Debug.WriteLine(DateTime.Now.ToString("HH:mm:ss.fffffff") + ": " + Message);
 			}
 		}
 		#endregion
