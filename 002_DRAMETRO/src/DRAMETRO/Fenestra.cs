@@ -377,44 +377,38 @@ namespace DRAMETRO
 		#region Config
 		private void Fenestra_Config()
 		{
-			bool flag;
-			string text;
-			ExeConfigurationFileMap val = new ExeConfigurationFileMap();
-			val.ExeConfigFilename = Path.ChangeExtension(Application.ExecutablePath, "config");
-			val.RoamingUserConfigFilename = userAppPath + "\\roaming.conf";
-			val.LocalUserConfigFilename = userAppPath + "\\local.conf";
-			config = ConfigurationManager.OpenMappedExeConfiguration(val, ConfigurationUserLevel.PerUserRoamingAndLocal);
-			DRAMETROConf drameTroConf;
-			DRAMETROConf _DRAMETROConf;
+			bool sectionMissing;
+			ExeConfigurationFileMap fileMap = new ExeConfigurationFileMap();
+			fileMap.ExeConfigFilename = Path.ChangeExtension(Application.ExecutablePath, "config");
+			fileMap.RoamingUserConfigFilename = userAppPath + "\\roaming.conf";
+			fileMap.LocalUserConfigFilename = userAppPath + "\\local.conf";
+			config = ConfigurationManager.OpenMappedExeConfiguration(fileMap, ConfigurationUserLevel.PerUserRoamingAndLocal);
 			try
 			{
-				flag = (object)config.Sections["DRAMETROConf"] == null;
+				sectionMissing = config.Sections["DRAMETROConf"] == null;
 			}
 			catch(System.Exception)
 			{
-				File.Delete(val.LocalUserConfigFilename);
-				File.Delete(val.RoamingUserConfigFilename);
-				config = ConfigurationManager.OpenMappedExeConfiguration(val, ConfigurationUserLevel.PerUserRoamingAndLocal);
+				File.Delete(fileMap.LocalUserConfigFilename);
+				File.Delete(fileMap.RoamingUserConfigFilename);
+				config = ConfigurationManager.OpenMappedExeConfiguration(fileMap, ConfigurationUserLevel.PerUserRoamingAndLocal);
 			}
 			if((config.Sections["DRAMETROConf"] == null))
 			{
 				conf = new DRAMETROConf();
 				conf.SectionInformation.AllowExeDefinition = ConfigurationAllowExeDefinition.MachineToLocalUser;
-				config.Sections.Add("DRAMETROConf", (ConfigurationSection)(object)conf);
-				drameTroConf = ((config.GetSection("DRAMETROConf") as DRAMETROConf));
-				conf = drameTroConf;
-				drameTroConf.SectionInformation.ForceSave = true;
+				config.Sections.Add("DRAMETROConf", conf);
+				conf = ((config.GetSection("DRAMETROConf") as DRAMETROConf));
+				conf.SectionInformation.ForceSave = true;
 				config.Save(ConfigurationSaveMode.Full);
 			}
 			else
 			{
-				_DRAMETROConf = ((config.GetSection("DRAMETROConf") as DRAMETROConf));
-				conf = _DRAMETROConf;
-				_DRAMETROConf.SectionInformation.AllowExeDefinition = ConfigurationAllowExeDefinition.MachineToLocalUser;
+				conf = ((config.GetSection("DRAMETROConf") as DRAMETROConf));
+				conf.SectionInformation.AllowExeDefinition = ConfigurationAllowExeDefinition.MachineToLocalUser;
 			}
-			text = conf.s_language;
-			choosenLanguage = text;
-			if ((text != ""))
+			choosenLanguage = conf.s_language;
+			if ((choosenLanguage != ""))
 			{
 				try
 				{
