@@ -437,12 +437,10 @@ namespace DRAMETRO
 
 		private void Fenestra_Reload()
 		{
-			string text = null;
-			int num;
-			string text4;
+			string logoPath = null;
+			int labelLength;
 			FileInfo fileInfo;
-			string text2;
-			string text3;
+			string fileExtension;
 			base.Cursor = Cursors.WaitCursor;
 			PMaterial.Visible = false;
 			PSize.Visible = false;
@@ -454,17 +452,17 @@ namespace DRAMETRO
 			{
 				threadClass.ThEnd();
 			}
-			if((object)con == null)
+			if(con == null)
 			{
 				//Create new DBConn
 				con = new DBConn();
 			}
-			if((object)vcon == null)
+			if(vcon == null)
 			{
 				//Create new DBVConn
 				vcon = new DBVConn();
 			}
-			if((object)filt == null)
+			if(filt == null)
 			{
 				//Create new Filterclass
 				filt = new FilterClass();
@@ -474,9 +472,9 @@ namespace DRAMETRO
 			{
 				myDbType = DbType.Access;
 				con.ChangeConnection(conf.s_ConnectionString);
-				string s = conf.s_ConnectionString.Replace("_Geo.mdb", "_Var.mdb");
-				s = s.Replace("_geo.mdb", "_var.mdb");
-				vcon.ChangeConnection(s);
+				string varConnectionString = conf.s_ConnectionString.Replace("_Geo.mdb", "_Var.mdb");
+				varConnectionString = varConnectionString.Replace("_geo.mdb", "_var.mdb");
+				vcon.ChangeConnection(varConnectionString);
 				DebugLog("ConnectionString: " + con.getConnectionString());
 			}
 			if(conf.s_DBType.Equals("Excel"))
@@ -501,10 +499,10 @@ namespace DRAMETRO
 			{
 				Directory.CreateDirectory(CachePath);
 			}
-			num = ssLabelDB.Text.Length;
-			if(num > 0)
+			labelLength = ssLabelDB.Text.Length;
+			if(labelLength > 0)
 			{
-				if((ssLabelDB.Text.Substring(num - 1, 1) != ":"))
+				if((ssLabelDB.Text.Substring(labelLength - 1, 1) != ":"))
 				{
 					ssLabelDB.Text = ssLabelDB.Text.Substring(0, ssLabelDB.Text.IndexOf(':') + 2) + this.DBShort.ToUpper();
 				} else
@@ -514,7 +512,7 @@ namespace DRAMETRO
 			}
 			if(File.Exists(this.DBPath + "\\MM\\" + this.DBShort + ".jpg"))
 			{
-				text = this.DBPath + "\\MM\\" + this.DBShort + ".jpg";
+				logoPath = this.DBPath + "\\MM\\" + this.DBShort + ".jpg";
 			} else if(Directory.Exists(this.DBPath + "\\MM\\"))
 			{
 				IEnumerator enumerator = new DirectoryInfo(this.DBPath + "\\MM\\").GetFiles().GetEnumerator();
@@ -523,19 +521,19 @@ namespace DRAMETRO
 					do
 					{
 						fileInfo = (FileInfo)enumerator.Current;
-						text2 = Path.GetExtension(fileInfo.FullName);
-						if (text2.Equals(".jpg") || text2.Equals(".jpeg"))
+						fileExtension = Path.GetExtension(fileInfo.FullName);
+						if (fileExtension.Equals(".jpg") || fileExtension.Equals(".jpeg"))
 						{
-							text = fileInfo.FullName;
+							logoPath = fileInfo.FullName;
 						}
 					}while (enumerator.MoveNext());
 				}
 			}
-			pbDB.ImageLocation = text;
+			pbDB.ImageLocation = logoPath;
 			//forward slashes: Mono's image loader maps no backslashes
-			if(text != null)
+			if(logoPath != null)
 			{
-				pbDB.Load(text.Replace('\\', '/'));
+				pbDB.Load(logoPath.Replace('\\', '/'));
 			}
 			con.bsObj.Position = 0;
 			con.bsObj.Sort = this.DRAMETRO_DB.Objekt.ArtikelnummerColumn.ColumnName + " ASC";
@@ -546,14 +544,12 @@ namespace DRAMETRO
 			kryptonDataGridView1.DataSource = con.bsObj;
 			kdgvCollLoad();
 			kryptonDataGridView1.SelectionChanged += new EventHandler(kryptonDataGridView1_SelectionChanged);
-			text3 = this.DRAMETRO_DB.Objekt.BezeichnungColumn.ColumnName;
-			text4 = this.DRAMETRO_DB.Objekt.ArtikelnummerColumn.ColumnName;
 			con.SetVisibleDCColumns(this.kryptonDataGridView1, new string[]
 			{
 				null,
 				null,
-				text3,
-				text4,
+				this.DRAMETRO_DB.Objekt.BezeichnungColumn.ColumnName,
+				this.DRAMETRO_DB.Objekt.ArtikelnummerColumn.ColumnName,
 				null,
 				null
 			});
@@ -562,9 +558,8 @@ namespace DRAMETRO
 			ActObject = new DRAMETROObjekt(ref this.DRAMETRO_DB);
 			VbtPreview_Click(this, new EventArgs());
 			base.ResumeLayout();
-			ThClass threadClass2 = new ThClass(ref this.DRAMETRO_DB, ref this.DRAMETRO_Var_DB, ref con, vcon, this.CachePath + this.DBShort);
-			this.ThObject = threadClass2;
-			threadClass2.ThStart();
+			this.ThObject = new ThClass(ref this.DRAMETRO_DB, ref this.DRAMETRO_Var_DB, ref con, vcon, this.CachePath + this.DBShort);
+			this.ThObject.ThStart();
 			prev.StartView();
 			prev.StartView();
 			base.Cursor = Cursors.Default;
