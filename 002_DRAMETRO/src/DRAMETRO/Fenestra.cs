@@ -568,12 +568,6 @@ namespace DRAMETRO
 
 		private void Fenestra_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			ConfigurationErrorsException ex = null;
-			Size size7;
-			Size size3;
-			Size size4;
-			Size size5;
-			Size size6;
 			try
 			{
 				conf.s_LUO = con.bsObj.Position;
@@ -592,15 +586,13 @@ namespace DRAMETRO
 			conf.s_ALVersion = ALVersion;
 			conf.s_openGL = openGLToolStripMenuItem1.Checked;
 			conf.s_autocreateThumbs = miAutoCreateThumbs.Checked;
-			size7 = base.Size;
-			conf.s_mainWindowSizeX = size7.Width;
-			size7 = base.Size;
-			conf.s_mainWindowSizeY = size7.Height;
+			conf.s_mainWindowSizeX = base.Size.Width;
+			conf.s_mainWindowSizeY = base.Size.Height;
 			conf.s_mainWindowPosX = base.Left;
 			conf.s_mainWindowPosY = base.Top;
-			conf.s_useMV = ((bool)Global.useMV);
-			conf.s_useSV = ((bool)Global.useSV);
-			conf.s_useHP = ((bool)Global.useHP);
+			conf.s_useMV = Global.useMV;
+			conf.s_useSV = Global.useSV;
+			conf.s_useHP = Global.useHP;
 			this.getInitFilter();
 			conf.s_lastRow = this.lastRow;
 			conf.s_lastFTyp = this.lastFTyp;
@@ -611,22 +603,14 @@ namespace DRAMETRO
 			conf.s_ksC2 = kryptonSplitContainer2.SplitterDistance;
 			conf.s_ksC4 = kryptonSplitContainer4.SplitterDistance;
 			conf.s_ksC6 = kryptonSplitContainer6.SplitterDistance;
-			size6 = kryptonSplitContainer1.Size;
-			conf.s_ksC1X = size6.Width;
-			size6 = kryptonSplitContainer1.Size;
-			conf.s_ksC1Y = size6.Height;
-			size5 = kryptonSplitContainer2.Size;
-			conf.s_ksC2X = size5.Width;
-			size5 = kryptonSplitContainer2.Size;
-			conf.s_ksC2Y = size5.Height;
-			size4 = kryptonSplitContainer4.Size;
-			conf.s_ksC4X = size4.Width;
-			size4 = kryptonSplitContainer4.Size;
-			conf.s_ksC4Y = size4.Height;
-			size3 = kryptonSplitContainer6.Size;
-			conf.s_ksC6X = size3.Width;
-			size3 = kryptonSplitContainer6.Size;
-			conf.s_ksC6Y = size3.Height;
+			conf.s_ksC1X = kryptonSplitContainer1.Size.Width;
+			conf.s_ksC1Y = kryptonSplitContainer1.Size.Height;
+			conf.s_ksC2X = kryptonSplitContainer2.Size.Width;
+			conf.s_ksC2Y = kryptonSplitContainer2.Size.Height;
+			conf.s_ksC4X = kryptonSplitContainer4.Size.Width;
+			conf.s_ksC4Y = kryptonSplitContainer4.Size.Height;
+			conf.s_ksC6X = kryptonSplitContainer6.Size.Width;
+			conf.s_ksC6Y = kryptonSplitContainer6.Size.Height;
 			if ((choosenLanguage != ""))
 			{
 				try
@@ -642,9 +626,8 @@ namespace DRAMETRO
 			{
 				config.Save(ConfigurationSaveMode.Modified);
 			}
-			catch(ConfigurationErrorsException ex2)
+			catch(ConfigurationErrorsException ex)
 			{
-				ex = ex2;
 				MessageBox.Show((ex.InnerException ?? ex).Message);
 			}
 			if (prev.isLoaded() != 0)
@@ -654,10 +637,10 @@ namespace DRAMETRO
 			if (uc.availableUpdate != "")
 			{
 				MessageBox.Show(ARM.GetString("sDownloadFinished", ACI), ARM.GetString("sDownloadFinishedTitle", ACI), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-				Process obj = new Process();
-				obj.StartInfo.FileName = Path.GetTempPath() + "\\ItemsUpdate.exe";
-				obj.StartInfo.UseShellExecute = false;
-				Process.Start(obj.StartInfo);
+				Process updateProcess = new Process();
+				updateProcess.StartInfo.FileName = Path.GetTempPath() + "\\ItemsUpdate.exe";
+				updateProcess.StartInfo.UseShellExecute = false;
+				Process.Start(updateProcess.StartInfo);
 			}
 			uc.Close();
 			this.ThObject?.ThEnd();
