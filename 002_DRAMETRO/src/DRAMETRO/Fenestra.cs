@@ -650,29 +650,14 @@ namespace DRAMETRO
 		private void SetALVersion(int version)
 		{
 			ALVersion = version;
-			byte b = 0;
-			byte b2 = 0;
-			byte b3 = 0;
-			byte b4 = 0;
-			byte b5 = 0;
-			byte b6 = 0;
-			byte b7 = 0;
-			b7 = (version == 2006) ? (byte)1 : (byte)0;
-			AEVersion2006.Checked = (b7 != 0);
-			b6 = ((version == 2007) ? (byte)1 : ((byte)0));
-			AEVersion2007.Checked = (b6 != 0);
-			b5 = ((version == 2008) ? (byte)1 : ((byte)0));
-			AEVersion2008.Checked = (b5 != 0);
-			b4 = ((version == 2009) ? (byte)1 : ((byte)0));
-			AEVersion2009.Checked = (b4 != 0);
-			b3 = ((version == 2010) ? (byte)1 : ((byte)0));
-			AEVersion2010.Checked = (b3 != 0);
-			b2 = ((version == 2011) ? (byte)1 : ((byte)0));
-			AEVersion2011.Checked = (b2 != 0);
-			b = ((version == 2012) ? (byte)1 : ((byte)0));
-			AEVersion2012.Checked = (b != 0);
-			b = ((version == 2013) ? (byte)1 : ((byte)0));
-			AEVersion2013.Checked = (b != 0);
+			AEVersion2006.Checked = version == 2006;
+			AEVersion2007.Checked = version == 2007;
+			AEVersion2008.Checked = version == 2008;
+			AEVersion2009.Checked = version == 2009;
+			AEVersion2010.Checked = version == 2010;
+			AEVersion2011.Checked = version == 2011;
+			AEVersion2012.Checked = version == 2012;
+			AEVersion2013.Checked = version == 2013;
 		}
 
 		private void SetVariationUse([MarshalAs(UnmanagedType.U1)] bool useMV, [MarshalAs(UnmanagedType.U1)] bool useSV, [MarshalAs(UnmanagedType.U1)] bool useHP)
@@ -685,9 +670,9 @@ namespace DRAMETRO
 			this.useHPToolStripMenuItem.Checked = useHP;
 		}
 
-		private void SetUITheme(int th)
+		private void SetUITheme(int theme)
 		{
-			switch (th)
+			switch (theme)
 			{
 				case 0:
 					kryptonManager.GlobalPaletteMode = PaletteModeManager.ProfessionalSystem;
@@ -702,18 +687,11 @@ namespace DRAMETRO
 					kryptonManager.GlobalPaletteMode = PaletteModeManager.Office2007Black;
 					break;
 			}
-			curTheme = th;
-			byte b = 0;
-			byte b2 = 0;
-			byte b3 = 0;
-			b3 = ((curTheme == 3) ? (byte)1 : ((byte)0));
-			this.visStyleBlack.Checked = (b3 != 0);
-			b2 = ((curTheme == 2) ? (byte)1 : ((byte)0));
-			this.visStyleGrey.Checked = (b2 != 0);
-			b = ((curTheme == 1) ? (byte)1 : ((byte)0));
-			this.visStyleBlue.Checked = (b != 0);
-			b = ((curTheme == 0) ? (byte)1 : ((byte)0));
-			this.visStyleSystem.Checked = (b != 0);
+			curTheme = theme;
+			this.visStyleBlack.Checked = curTheme == 3;
+			this.visStyleGrey.Checked = curTheme == 2;
+			this.visStyleBlue.Checked = curTheme == 1;
+			this.visStyleSystem.Checked = curTheme == 0;
 		}
 
 		private void openURL(string URL)
