@@ -709,62 +709,60 @@ namespace DRAMETRO
 		private void WriteCacheSize()
 		{
 			DirectoryInfo directoryInfo = new DirectoryInfo(CachePath);
-			double num = 0;
+			double cacheSize = 0;
 			IEnumerator enumerator = directoryInfo.GetFiles().GetEnumerator();
 			if(enumerator.MoveNext())
 			{
 				do
 				{
-					num = (int)((System.IO.FileInfo)enumerator.Current).Length + num;
+					cacheSize = (int)((System.IO.FileInfo)enumerator.Current).Length + cacheSize;
 				} while(enumerator.MoveNext());
 			}
-			num = Math.Round((double)(num * 0.0009765625 * 0.0009765625), 2);
-			this.tslCacheSize.Text = num.ToString() + " MB";
+			cacheSize = Math.Round(cacheSize * 0.0009765625 * 0.0009765625, 2);
+			this.tslCacheSize.Text = cacheSize.ToString() + " MB";
 		}
 
 		private void FillObjectTypes()
 		{
-			int num3;
-			int num;
+			int itemIndex;
+			int typeIndex;
 			string columnName;
-			string columnName2;
-			bool flag;
+			string labelColumnName;
+			bool savedFCheck;
 			bool savedAutoPreview = this.autoPreview;
 			this.autoPreview = false;
 			this.kclbObjectType.Items.Clear();
 			con.bsObj.Position = 0;
 			columnName = this.DRAMETRO_DB.ObjektTyp.ObjektTypColumn.ColumnName;
-			columnName2 = this.DRAMETRO_DB.ObjektTyp.BezeichnungColumn.ColumnName;
-			num = 0;
-			if(num < con.bsObjTyp.Count)
+			labelColumnName = this.DRAMETRO_DB.ObjektTyp.BezeichnungColumn.ColumnName;
+			typeIndex = 0;
+			if(typeIndex < con.bsObjTyp.Count)
 			{
 				do
 				{
-					con.bsObjTyp.Position = num;
+					con.bsObjTyp.Position = typeIndex;
 					con.bsObj.Filter = columnName + "=" + ((DataRowView)con.bsObjTyp.Current).Row[columnName].ToString();
 					if(con.bsObj.Count > 0)
 					{
-						string text = "";
-						text += ((DataRowView)con.bsObjTyp.Current).Row[columnName2].ToString();
-						this.kclbObjectType.Items.Add(text);
+						this.kclbObjectType.Items.Add(((DataRowView)con.bsObjTyp.Current).Row[labelColumnName].ToString());
 					}
-					num++;
-				} while(num < con.bsObjTyp.Count);
+					typeIndex++;
+				} while(typeIndex < con.bsObjTyp.Count);
 			}
 			con.bsObj.RemoveFilter();
-			flag = this.fCheck;
+			savedFCheck = this.fCheck;
 			this.fCheck = false;
-			num3 = 0;
-			if(num3 < this.kclbObjectType.Items.Count)
+			itemIndex = 0;
+			if(itemIndex < this.kclbObjectType.Items.Count)
 			{
 				do
 				{
-					this.kclbObjectType.SetItemChecked(num3, false);
-					num3++;
-				} while(num3 < this.kclbObjectType.Items.Count);
+					this.kclbObjectType.SetItemChecked(itemIndex, false);
+					itemIndex++;
+				} while(itemIndex < this.kclbObjectType.Items.Count);
 			}
 			this.kclbObjectType.SetItemChecked(0, true);
-			this.fCheck = flag;
+			this.fCheck = savedFCheck;
 			this.autoPreview = savedAutoPreview;
 		}
 		
