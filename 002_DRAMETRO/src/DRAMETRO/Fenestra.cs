@@ -845,7 +845,6 @@ namespace DRAMETRO
 				{
 					while((lastPKList.Length > 0) && (counter < kclbObjectType.Items.Count))
 					{
-						string remove;
 						string ot;
 						int kk;
 						int kk2;
@@ -888,9 +887,8 @@ namespace DRAMETRO
 							counter++;
 						}
 						tOrF = lastPKList.Substring(0, 1);
-						remove = lastPKList.Remove(0, 1);
-						lastPKList = remove;
-						if(!remove.Contains(","))
+						lastPKList = lastPKList.Remove(0, 1);
+						if(!lastPKList.Contains(","))
 						{
 							fCheck = true;
 							fFlush = false;
@@ -908,13 +906,11 @@ namespace DRAMETRO
 			{
 				FilterBox2.Text = lastFVal;
 			}
-			int num;
 			if(lastRow >= 0)
 			{
-				num = lastRow;
-				if(num < ((DataGridView)kryptonDataGridView1).Rows.Count)
+				if(lastRow < kryptonDataGridView1.Rows.Count)
 				{
-					((DataGridView)kryptonDataGridView1).Rows[num].Selected = true;
+					kryptonDataGridView1.Rows[lastRow].Selected = true;
 				}
 			}
 		}
@@ -926,17 +922,17 @@ namespace DRAMETRO
 			lastFVal = FilterBox2.Text;
 			lastPKList = ".";
 			lastPKList = "";
-			int num;
-			int num2 = 0;
+			int checkedIndex;
+			int itemIndex = 0;
 			if(0 < kclbObjectType.Items.Count)
 			{
 				do
 				{
-					string itemString = kclbObjectType.Items[num2].ToString();
+					string itemString = kclbObjectType.Items[itemIndex].ToString();
 					bool found = false;
-					for(num = 0; num < kclbObjectType.CheckedItems.Count; num++)
+					for(checkedIndex = 0; checkedIndex < kclbObjectType.CheckedItems.Count; checkedIndex++)
 					{
-						if(itemString.Equals(((object)kclbObjectType.CheckedItems[num]).ToString()))
+						if(itemString.Equals(kclbObjectType.CheckedItems[checkedIndex].ToString()))
 						{
 							found = true;
 							break;
@@ -949,13 +945,13 @@ namespace DRAMETRO
 					{
 						lastPKList += ",f";
 					}
-					num2++;
-				}while(num2 < kclbObjectType.Items.Count);
+					itemIndex++;
+				}while(itemIndex < kclbObjectType.Items.Count);
 			}
 			lastPKList += ".";
-			if(((DataGridView)kryptonDataGridView1).SelectedRows.Count > 0)
+			if(kryptonDataGridView1.SelectedRows.Count > 0)
 			{
-				this.lastRow = ((DataGridView)kryptonDataGridView1).SelectedRows[0].Index;
+				this.lastRow = kryptonDataGridView1.SelectedRows[0].Index;
 			} else
 			{
 				this.lastRow = -1;
