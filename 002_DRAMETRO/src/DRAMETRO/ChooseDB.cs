@@ -164,7 +164,7 @@ namespace DRAMETRO
             logos = new ImageList();
             this.lvDB.LargeImageList = logos;
             // Logos are shown at 128 x 32 pixels.
-            this.lvDB.LargeImageList.ImageSize = new Size(0x80, 0x20);
+            this.lvDB.LargeImageList.ImageSize = new Size(128, 32);
             for (subKeyIndex = 0; subKeyIndex < subKeyCount; subKeyIndex++)
             {
                 subKeyName = versionKey.GetSubKeyNames()[subKeyIndex];

@@ -141,7 +141,7 @@ namespace DRAMETRO
             RotateZClose = nix;
         }
 
-        private void ix()
+        private void ReleaseResources()
         {
         }
 
@@ -533,7 +533,7 @@ namespace DRAMETRO
         {
             if (disposing)
             {
-                this.ix();
+                this.ReleaseResources();
             }
         }
         public void Dispose()
