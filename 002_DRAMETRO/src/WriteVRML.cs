@@ -256,11 +256,11 @@ public class WriteVRML
             return (wrlData);
     }
 
-    public string RemoveSpecialChars(string str)
+    public string RemoveSpecialChars(string name)
     {
         // Makes the name usable after DEF: spaces become underscores, German umlauts and ß are
         // spelled out, and '#' is removed because it begins a VRML comment.
-        return (str.Replace(' ', '_').Replace("ä", "ae").Replace("Ä", "Ae").Replace("ö", "oe").Replace("Ö", "Oe").Replace("ü", "ue").Replace("Ü", "Ue").Replace("ß", "ss").Replace("#", ""));
+        return (name.Replace(' ', '_').Replace("ä", "ae").Replace("Ä", "Ae").Replace("ö", "oe").Replace("Ö", "Oe").Replace("ü", "ue").Replace("Ü", "Ue").Replace("ß", "ss").Replace("#", ""));
     }
 
     public void CopyMaterial(string mat)

@@ -156,47 +156,47 @@ namespace DRAMETRO
         /// </summary>
         public string getMaterial()
         {
-            string str = "appearance DEF " + this.RemoveSpecialChars(this.Name) + " Appearance {";
+            string appearance = "appearance DEF " + this.RemoveSpecialChars(this.Name) + " Appearance {";
             if (this.isTexture())
             {
-                str += "\ntexture ImageTexture {\nurl [\"" + this.texture + "\"]";
+                appearance += "\ntexture ImageTexture {\nurl [\"" + this.texture + "\"]";
                 this.CopyMaterial(this.texture);
                 if (this.repeats)
                 {
-                    str += "\n repeatS TRUE";
+                    appearance += "\n repeatS TRUE";
                 }
                 else
                 {
-                    str += "\n repeatS FALSE";
+                    appearance += "\n repeatS FALSE";
                 }
                 if (this.repeatt)
                 {
-                    str += "\n repeatT TRUE";
+                    appearance += "\n repeatT TRUE";
                 }
                 else
                 {
-                    str += "\n repeatT FALSE";
+                    appearance += "\n repeatT FALSE";
                 }
-                str += "\n} #end texture";
+                appearance += "\n} #end texture";
             }
-            str += "\n material Material {\n diffuseColor";
-            str += " " + this.difr.ToString().Replace(',', '.');
-            str += " " + this.difg.ToString().Replace(',', '.');
-            str += " " + this.difb.ToString().Replace(',', '.');
-            str += "\n emissiveColor";
-            str += " " + this.emr.ToString().Replace(',', '.');
-            str += " " + this.emg.ToString().Replace(',', '.');
-            str += " " + this.emb.ToString().Replace(',', '.');
-            str += "\n specularColor";
-            str += " " + this.specr.ToString().Replace(',', '.');
-            str += " " + this.specg.ToString().Replace(',', '.');
-            str += " " + this.specb.ToString().Replace(',', '.');
-            str += "\n ambientIntensity " + this.ambient.ToString().Replace(',', '.');
-            str += "\n shininess " + this.shine.ToString().Replace(',', '.');
-            str += "\n transparency " + this.trans.ToString().Replace(',', '.');
-            str += "\n } # end material";
+            appearance += "\n material Material {\n diffuseColor";
+            appearance += " " + this.difr.ToString().Replace(',', '.');
+            appearance += " " + this.difg.ToString().Replace(',', '.');
+            appearance += " " + this.difb.ToString().Replace(',', '.');
+            appearance += "\n emissiveColor";
+            appearance += " " + this.emr.ToString().Replace(',', '.');
+            appearance += " " + this.emg.ToString().Replace(',', '.');
+            appearance += " " + this.emb.ToString().Replace(',', '.');
+            appearance += "\n specularColor";
+            appearance += " " + this.specr.ToString().Replace(',', '.');
+            appearance += " " + this.specg.ToString().Replace(',', '.');
+            appearance += " " + this.specb.ToString().Replace(',', '.');
+            appearance += "\n ambientIntensity " + this.ambient.ToString().Replace(',', '.');
+            appearance += "\n shininess " + this.shine.ToString().Replace(',', '.');
+            appearance += "\n transparency " + this.trans.ToString().Replace(',', '.');
+            appearance += "\n } # end material";
             this.MaterialClose = "} # end appearance";
-            return str;
+            return appearance;
         }
 
         /// <summary>

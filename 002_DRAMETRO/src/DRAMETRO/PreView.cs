@@ -136,9 +136,9 @@ namespace DRAMETRO {
         /// recalculated after every read, before showing.
         /// </summary>
         public unsafe void Read(string vrml) {
-            System.IntPtr ptr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(vrml);
-            Module1.At3d_Read(18, ((sbyte*)(ptr.ToPointer())), 1);
-            System.Runtime.InteropServices.Marshal.FreeHGlobal(ptr);
+            System.IntPtr vrmlPtr = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(vrml);
+            Module1.At3d_Read(18, ((sbyte*)(vrmlPtr.ToPointer())), 1);
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(vrmlPtr);
             Module1.At3d_VertNormAllCalculate();
             Module1.At3d_Show();
             return;
