@@ -768,18 +768,18 @@ namespace DRAMETRO
 		
 		private void kdgvCollLoad()
 		{
-			((DataGridViewColumn)this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.ObjektIDColumn.ColumnName]).ReadOnly = true;
-			((DataGridViewColumn)this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.ObjektIDColumn.ColumnName]).Name = "colObjectID";
-			((DataGridViewColumn)this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.BezeichnungColumn.ColumnName]).FillWeight = (float)111.9289;
-			((DataGridViewColumn)this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.BezeichnungColumn.ColumnName]).ReadOnly = true;
-			((DataGridViewColumn)this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.BezeichnungColumn.ColumnName]).Name = "colName";
-			((DataGridViewColumn)this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.ArtikelnummerColumn.ColumnName]).FillWeight = (float)111.9289;
-			((DataGridViewColumn)this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.ArtikelnummerColumn.ColumnName]).ReadOnly = true;
-			((DataGridViewColumn)this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.ArtikelnummerColumn.ColumnName]).Name = "colArticleNumber";
-			((DataGridViewColumn)this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.WandabstandColumn.ColumnName]).ReadOnly = true;
-			((DataGridViewColumn)this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.WandabstandColumn.ColumnName]).Name = "colWallDistance";
-			((DataGridViewColumn)this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.ObjektTypColumn.ColumnName]).ReadOnly = true;
-			((DataGridViewColumn)this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.ObjektTypColumn.ColumnName]).Name = "colObjectType";
+			this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.ObjektIDColumn.ColumnName].ReadOnly = true;
+			this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.ObjektIDColumn.ColumnName].Name = "colObjectID";
+			this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.BezeichnungColumn.ColumnName].FillWeight = 111.9289f;
+			this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.BezeichnungColumn.ColumnName].ReadOnly = true;
+			this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.BezeichnungColumn.ColumnName].Name = "colName";
+			this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.ArtikelnummerColumn.ColumnName].FillWeight = 111.9289f;
+			this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.ArtikelnummerColumn.ColumnName].ReadOnly = true;
+			this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.ArtikelnummerColumn.ColumnName].Name = "colArticleNumber";
+			this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.WandabstandColumn.ColumnName].ReadOnly = true;
+			this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.WandabstandColumn.ColumnName].Name = "colWallDistance";
+			this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.ObjektTypColumn.ColumnName].ReadOnly = true;
+			this.kryptonDataGridView1.Columns[this.DRAMETRO_DB.Objekt.ObjektTypColumn.ColumnName].Name = "colObjectType";
 			con.SetVisibleDCColumns(this.kryptonDataGridView1, new string[]
 			{
 				null,
@@ -794,11 +794,11 @@ namespace DRAMETRO
 		private void kdgvSetImageCol()
 		{
 			this.colImage = new DataGridViewImageColumn();
-			((DataGridViewColumn)this.colImage).FillWeight = 76.14214f;
+			this.colImage.FillWeight = 76.14214f;
 			this.colImage.DataPropertyName = "Image";
 			this.colImage.Name = "colImage";
-			((DataGridViewColumn)this.colImage).ReadOnly = true;
-			((DataGridViewColumnCollection)this.kryptonDataGridView1.Columns).Insert(0, (DataGridViewColumn)this.colImage);
+			this.colImage.ReadOnly = true;
+			this.kryptonDataGridView1.Columns.Insert(0, this.colImage);
 		}
 		
 		private void Information_Show()
